@@ -465,13 +465,13 @@ namespace RFID
                     // the value actually changes. The 100 ms pause follows it.
                     clidfm_epc.CkLoopRead.Checked = false;                   
                     Thread.Sleep(100);                  
-                    clidfm_epc.BtRead.Text = "Raad Data";
+                    clidfm_epc.BtRead.Text = "Read";
                 }
                 if (DemoPublic.LoopWrite)
                 {
                     clidfm_epc.CkLoopWrite.Checked = false;
                     Thread.Sleep(100);                   
-                    clidfm_epc.BtWrite.Text = "Write Data";
+                    clidfm_epc.BtWrite.Text = "Write";
                 }
                 if (DemoPublic.EPCThread != null)
                 {

@@ -447,10 +447,9 @@ namespace RFID
             }
             else
             {
-                // This stop path only clears LoopRead and does not abort the thread. Unchecking
-                // CkLoopRead raises its handler, which sets the caption to "Read", but only when
-                // the box was checked.
-                BtRead.Text = "Read Data";
+                // This stop path only clears LoopRead and does not abort the thread. The caption
+                // goes back to "Read", which the start path compares.
+                BtRead.Text = "Read";
                 DemoPublic.LoopRead = false;
                 CkLoopRead.Checked = false;
             }
