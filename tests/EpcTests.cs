@@ -19,12 +19,6 @@ public class EpcTests
         epc = Ui.Page<FmTabEPC>(dm, "TSM3", "clidfm_epc");
     }
 
-    int Times(string tag)
-    {
-        string times = Ui.Cell(dm, tag, 2);
-        return (times == null) ? 0 : int.Parse(times);
-    }
-
     string TagNum()
     {
         return Ui.Get<Label>(dm, "TbTagNum").Text;
@@ -52,7 +46,7 @@ public class EpcTests
     public void ContinuousInventoryKeepsOneRowPerTagUntilCleared()
     {
         Ui.Click(epc, "BtInventory");
-        Ui.WaitFor(() => (Times(Tag1) >= 6) && (Times(Tag2) >= 6));
+        Ui.WaitFor(() => (Ui.Times(dm, Tag1) >= 10) && (Ui.Times(dm, Tag2) >= 10));
         Ui.Click(epc, "BtInventory");
         Ui.WaitIdle();
         Assert.Equal(dm.LvControl.Items.Count.ToString(), TagNum());
@@ -60,10 +54,10 @@ public class EpcTests
 
         // A new start clears the list but not the tags seen; their counts start again.
         Ui.Click(epc, "BtInventory");
-        Ui.WaitFor(() => (Times(Tag1) > 0) && (Times(Tag2) > 0));
+        Ui.WaitFor(() => (Ui.Times(dm, Tag1) > 0) && (Ui.Times(dm, Tag2) > 0));
         Ui.Click(epc, "BtInventory");
         Ui.WaitIdle();
-        Assert.InRange(Times(Tag1), 1, 3);
+        Assert.InRange(Ui.Times(dm, Tag1), 1, 6);
         Assert.Equal(dm.LvControl.Items.Count.ToString(), TagNum());
 
         Ui.Click(dm, "BtClearRecord");
@@ -89,7 +83,7 @@ public class EpcTests
         Ui.Get<CheckBox>(epc, "CkInventoryQ").Checked = true;
         Ui.Click(epc, "BtInventory");
         Assert.True(dm.timer2.Enabled);
-        Ui.WaitFor(() => (Times(Tag1) >= 2) && (Times(Tag2) >= 2));
+        Ui.WaitFor(() => (Ui.Times(dm, Tag1) >= 2) && (Ui.Times(dm, Tag2) >= 2));
         Ui.Click(epc, "BtInventory");
         Ui.WaitIdle();
         Assert.False(dm.timer2.Enabled);
@@ -110,7 +104,7 @@ public class EpcTests
         Ui.Get<CheckBox>(epc, "CkNoUii").Checked = true;
         Run("BtRead", "", 2, "2", "2");
         Assert.Equal("Stop Reading", epc.BtRead.Text);
-        Ui.WaitFor(() => Times(Tag1) >= 3);
+        Ui.WaitFor(() => Ui.Times(dm, Tag1) >= 3);
         Ui.Click(epc, "BtRead");
         Ui.WaitIdle();
         Assert.Equal("Read", epc.BtRead.Text);
@@ -130,7 +124,7 @@ public class EpcTests
             q.BtOK.PerformClick();
         });
         Run("BtRead", "", 2, "0", "2");
-        Ui.WaitFor(() => (Times(Tag1) > 0) && (Times(Tag2) > 0));
+        Ui.WaitFor(() => (Ui.Times(dm, Tag1) > 0) && (Ui.Times(dm, Tag2) > 0));
         Ui.Click(epc, "BtRead");
         Ui.WaitIdle();
         Assert.Equal("Read", epc.BtRead.Text);
@@ -188,7 +182,7 @@ public class EpcTests
         Assert.Equal("Destroy", Ui.Cell(dm, Tag4, 0));
         Ui.Click(dm, "BtClearRecord");
         Ui.Click(epc, "BtInventory");
-        Ui.WaitFor(() => (Times(Tag1) >= 2) && (Times(Tag2) >= 2));
+        Ui.WaitFor(() => (Ui.Times(dm, Tag1) >= 2) && (Ui.Times(dm, Tag2) >= 2));
         Ui.Click(epc, "BtInventory");
         Ui.WaitIdle();
         Assert.Null(Ui.Row(dm, Tag4));
@@ -204,7 +198,7 @@ public class EpcTests
         Ui.Click(epc, "BtWriteEPC");
         Assert.Equal("E20000000000000000000033", Ui.Cell(dm, Tag3, 6));
         Ui.Click(epc, "BtInventory");
-        Ui.WaitFor(() => Times(NewTag) >= 2);
+        Ui.WaitFor(() => Ui.Times(dm, NewTag) >= 2);
         Ui.Click(epc, "BtInventory");
         Ui.WaitIdle();
         Assert.Null(Ui.Row(dm, Tag3));

@@ -31,7 +31,7 @@ public class SelectTests
         {
             FmTabEPC epc = Ui.Page<FmTabEPC>(dm, "TSM3", "clidfm_epc");
             Ui.Click(epc, "BtInventory");
-            Ui.WaitFor(() => Ui.Cell(dm, MainTests.Tag1, 2) == "3");
+            Ui.WaitFor(() => Ui.Times(dm, MainTests.Tag1) >= 3);
             Ui.Click(epc, "BtInventory");
             Ui.WaitIdle();
             Assert.Single(dm.LvControl.Items);

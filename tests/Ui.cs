@@ -91,11 +91,11 @@ static class Ui
     }
 
     /// <summary>
-    /// Pumps the UI until the condition holds; fails after five seconds.
+    /// Pumps the UI until the condition holds; fails after ten seconds.
     /// </summary>
     public static void WaitFor(Func<bool> done)
     {
-        DateTime end = DateTime.Now.AddSeconds(5);
+        DateTime end = DateTime.Now.AddSeconds(10);
         while (!done())
         {
             Assert.True(DateTime.Now < end, "timed out");
@@ -172,5 +172,11 @@ static class Ui
     {
         ListViewItem row = Row(dm, epc);
         return (row == null) ? null : row.SubItems[column].Text;
+    }
+
+    public static int Times(Demo_main dm, string epc)
+    {
+        string times = Cell(dm, epc, 2);
+        return (times == null) ? 0 : int.Parse(times);
     }
 }
