@@ -1,6 +1,5 @@
 using System.Windows.Forms;
 using RFID;
-using RFID.Public;
 using Xunit;
 
 public class EpcTests

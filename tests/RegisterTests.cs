@@ -2,7 +2,6 @@ using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using RFID;
-using RFID.Public;
 using Xunit;
 
 public class RegisterTests

@@ -1,7 +1,6 @@
 using System.Linq;
 using System.Windows.Forms;
 using RFID;
-using RFID.Public;
 using Xunit;
 
 public class SelectTests
