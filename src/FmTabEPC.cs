@@ -834,13 +834,13 @@ namespace RFID
             Bank[0] = (byte)CbBank.SelectedIndex;
             show1 += PublicFunction.CharToCString(Bank, 1);
             // Bit 7 of Addr[0] marks the two-byte form. The display then builds four hex digits
-            // from ((Addr[0] & 0x7F) * 127) + Addr[1].
+            // from the address.
             if ((Addr[0] & 0x80) == 0x80)
             {
-                show2 += Convert.ToString((((Addr[0] & 0x7F) * 127) + Addr[1]) >> 12, 16);
-                show2 += Convert.ToString(((((Addr[0] & 0x7F) * 127) + Addr[1]) >> 8) & 0x0f, 16);
-                show2 += Convert.ToString(((((Addr[0] & 0x7F) * 127) + Addr[1]) >> 4) & 0x0f, 16);
-                show2 += Convert.ToString((((Addr[0] & 0x7F) * 127) + Addr[1]) & 0x0f, 16);
+                show2 += Convert.ToString(step >> 12, 16);
+                show2 += Convert.ToString((step >> 8) & 0x0f, 16);
+                show2 += Convert.ToString((step >> 4) & 0x0f, 16);
+                show2 += Convert.ToString(step & 0x0f, 16);
             }
             else
             {

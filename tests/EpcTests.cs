@@ -212,8 +212,8 @@ public class EpcTests
         epc.CkLoopRead.Checked = false;
         Run("BtRead", Tag2, 2, "3", "2");
         Assert.Equal(new[] { "Read", "", "03" }, new[] { Ui.Cell(dm, Tag2, 0), Ui.Cell(dm, Tag2, 6), Ui.Cell(dm, Tag2, 7) });
-        Run("BtEars", Tag2, 2, "3", "2");
-        Assert.Equal(new[] { "Erase", "03" }, new[] { Ui.Cell(dm, Tag2, 0), Ui.Cell(dm, Tag2, 7) });
+        Run("BtEars", Tag2, 2, "200", "2");
+        Assert.Equal(new[] { "Erase", "0x00c8", "03" }, new[] { Ui.Cell(dm, Tag2, 0), Ui.Cell(dm, Tag2, 4), Ui.Cell(dm, Tag2, 7) });
         Run("BtRead", "3000AAAA0000000000000000AAAA", 2, "0", "1");
         Run("BtEars", "3000AAAA0000000000000000AAAA", 2, "0", "1");
         Assert.Equal(1, dm.LvControl.Items.Count);
