@@ -176,16 +176,7 @@ namespace RFID.Public
 
         public static void GetUiiThread()
         {
-            byte[] pUiiLen = new byte[1];
-            byte[] pUii = new byte[255];
-            while (LoopEnable)
-            {
-                if (UhfReadInventory(hCom, pUiiLen, pUii, flag))
-                {
-                    ShowLv(0, "Inventory", CharToCString(pUii, pUiiLen[0]), "1", "0x01", "0x10", pUiiLen[0].ToString(), "", "");
-                }
-                Thread.Sleep(50);
-            }
+            ReadUiis(delegate (string sUii) { ShowLv(0, "Inventory", sUii, "1", "0x01", "0x10", (sUii.Length / 2).ToString(), "", ""); });
         }
 
         /// <summary>
@@ -193,16 +184,22 @@ namespace RFID.Public
         /// </summary>
         public static void GetUiiThread_Timer()
         {
+            ReadUiis(delegate (string sUii) { lock (uiiBuffer) { uiiBuffer.Enqueue(sUii); } });
+        }
+
+        /// <summary>
+        /// While LoopEnable, hands each UII the started inventory reads to show, with a short
+        /// pause between polls.
+        /// </summary>
+        private static void ReadUiis(Action<string> show)
+        {
             byte[] pUiiLen = new byte[1];
             byte[] pUii = new byte[255];
             while (LoopEnable)
             {
                 if (UhfReadInventory(hCom, pUiiLen, pUii, flag))
                 {
-                    lock (uiiBuffer)
-                    {
-                        uiiBuffer.Enqueue(CharToCString(pUii, pUiiLen[0]));
-                    }
+                    show(CharToCString(pUii, pUiiLen[0]));
                 }
                 Thread.Sleep(50);
             }
