@@ -1029,6 +1029,7 @@ namespace RFID
             #region
             if (!DemoPublic.NoUiiFlag)
             {
+                DemoPublic.sTag = TbTag.Text;
                 string TidShow;
                 if ((DemoPublic.flag & 1) == 1)
                 {
@@ -1189,6 +1190,7 @@ namespace RFID
             #region
             if (!DemoPublic.NoUiiFlag)
             {
+                DemoPublic.sTag = TbTag.Text;
                 string TidShow;
                 if ((DemoPublic.flag & 1) == 1)
                 {

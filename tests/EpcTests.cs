@@ -7,7 +7,8 @@ public class EpcTests
     const string Tag1 = MainTests.Tag1;
     const string Tag2 = MainTests.Tag2;
     const string Tag3 = "3000E20000000000000000000003";
-    const string Tag4 = "3000E20000000000000000000004";
+    // A shorter UII than the others: a 4-word EPC.
+    const string Tag4 = "20000123456789ABCDEF";
 
     Demo_main dm;
     FmTabEPC epc;
@@ -158,6 +159,7 @@ public class EpcTests
     [Fact]
     public void LockedAreaRefusesWriteWithoutPasswordAndKillRemovesTag()
     {
+        epc.CkLoopRead.Checked = false;
         epc.CkLoopWrite.Checked = false;
         Ui.Modal<FmLockGen>(() => Ui.Click(epc, "BtLockMem"), fm =>
         {
@@ -167,6 +169,8 @@ public class EpcTests
         });
         Assert.Equal("000802", Ui.Get<TextBox>(epc, "TbLockData").Text);
         Ui.Set(epc, "TbAccessPwd", "87654321");
+        // Lock and Kill take the tag typed in the box, even after a tag with a longer UII.
+        Run("BtRead", Tag1, 2, "0", "1");
         Run("BtLock", Tag4, 3, "0", "1");
         Assert.Equal("Lock", Ui.Cell(dm, Tag4, 0));
 
@@ -177,6 +181,7 @@ public class EpcTests
         Assert.Equal(new[] { "Write", "BEEF", "" }, new[] { Ui.Cell(dm, Tag4, 0), Ui.Cell(dm, Tag4, 6), Ui.Cell(dm, Tag4, 7) });
 
         Ui.Set(epc, "TbKillPwd", "12345678");
+        Run("BtRead", Tag1, 2, "0", "1");
         Run("BtKill", Tag4, 3, "0", "1");
         Assert.Equal("Destroy", Ui.Cell(dm, Tag4, 0));
         Ui.Click(dm, "BtClearRecord");
