@@ -889,7 +889,7 @@ namespace RFID
                 {
                     writer = File.CreateText(path);
                 }
-                if (PublicFunction.ReadReg(0, 0x1ff))
+                if (PublicFunction.ReadReg(0, 0x200))
                 {
                     DemoPublic.ShowInfo(DemoPublic.PublicDM, "Read register success！");
                     for (int i = 0; i < 0x20; i++)

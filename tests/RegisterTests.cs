@@ -53,11 +53,13 @@ public class RegisterTests
     {
         Connect();
         Write("0A5", "77");
+        Write("1FF", "A5");
         Ui.Click(reg, "TbRead1");
         string dump = Directory.GetFiles(Application.StartupPath, "Register-*.txt").OrderBy(File.GetLastWriteTime).Last();
         string[] lines = File.ReadAllLines(dump);
         Assert.Equal(32, lines.Length);
         Assert.Equal("77", lines[10].Split('\0')[5]);
+        Assert.Equal("A5", lines[31].Split('\0')[15]);
 
         Ui.Set(reg, "TbTxt", dump);
         Ui.Click(reg, "BtSet1");
