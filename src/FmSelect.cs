@@ -7,6 +7,12 @@ namespace RFID
 {
     public partial class FmSelect : Form
     {
+        /// <summary>
+        /// Set at the end of the first Load. Under Mono, Load runs again each time Demo_main puts
+        /// the form on a new page; its work is done once per form.
+        /// </summary>
+        private bool Loaded;
+
         public FmSelect()
         {
             InitializeComponent();
@@ -15,6 +21,10 @@ namespace RFID
         //初始化select对象下拉框
         private void FmSelect_Load(object sender, EventArgs e)
         {
+            if (Loaded)
+            {
+                return;
+            }
             // The form registers itself globally, where code outside this form can reach it.
             DemoPublic.PublicSL = this;
 
@@ -46,6 +56,7 @@ namespace RFID
                 DemoPublic.SRerCord[i].Mask = new byte[32];
                 DemoPublic.SRerCord[i].Sindex= (byte)i;
             }
+            Loaded = true;
         }
 
         //添加Select

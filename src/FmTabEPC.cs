@@ -25,6 +25,11 @@ namespace RFID
         /// handlers set it.
         /// </summary>
         private int InventoryFlg;
+        /// <summary>
+        /// Set at the end of the first Load. Under Mono, Load runs again each time Demo_main puts
+        /// the form on a new page; its work is done once per form.
+        /// </summary>
+        private bool Loaded;
 
         public FmTabEPC()
         {
@@ -33,6 +38,10 @@ namespace RFID
 
         private void FmTabEPC_Load(object sender, EventArgs e)
         {
+            if (Loaded)
+            {
+                return;
+            }
             // RLM100 gets neither anti-collision read nor multi-word write, so both options are
             // hidden.
             if (DemoPublic.Rlm_version == "RLM100")
@@ -57,6 +66,7 @@ namespace RFID
             CkLoopWrite.Checked = true;
             // Raises SelectedIndexChanged, so DemoPublic.bBank becomes 0 as well.
             CbBank.SelectedIndex = 0;
+            Loaded = true;
         }
 
         /// <summary>

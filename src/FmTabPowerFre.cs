@@ -24,6 +24,11 @@ namespace RFID
         /// controls, so their change handlers do not check partial state.
         /// </summary>
         private bool EnableCheck;
+        /// <summary>
+        /// Set at the end of the first Load. Under Mono, Load runs again each time Demo_main puts
+        /// the form on a new page; its work is done once per form.
+        /// </summary>
+        private bool Loaded;
         public FmTabPowerFre()
         {
             InitializeComponent();
@@ -32,6 +37,10 @@ namespace RFID
         #region WinForm_function
         private void FmTabPowerFre_Load(object sender, EventArgs e)
         {
+            if (Loaded)
+            {
+                return;
+            }
             DemoPublic.PublicPowerFre = this;
             int Value = 0;
             // CheckFreValue returns at once while this is false.
@@ -120,6 +129,7 @@ namespace RFID
                 TrbBaseFre.Enabled = false;
                 TbChannNum.Enabled = false;
             }
+            Loaded = true;
         }
 
         private void BtReadPower_Click(object sender, EventArgs e)

@@ -1,3 +1,6 @@
+using System;
+using System.Reflection;
+using System.Windows.Forms;
 using RFID;
 using RFID.Public;
 using Xunit;
@@ -37,6 +40,14 @@ public class PowerFreTests
         Assert.Equal(4, pf.CbFreMode.SelectedIndex);
         Assert.Equal("915.100-916.900MHz", dm.sLbFre.Text);
         Assert.Equal("10", pf.TbChannNum.Text);
+
+        // After a page switch, the plan read from the reader still follows the slider.
+        Ui.Page<FmTabEPC>(dm, "TSM3", "clidfm_epc");
+        Ui.Page<FmTabPowerFre>(dm, "TSM2", "clidfm_powerfre");
+        pf.TrbBaseFre.Value = 1503;
+        typeof(TrackBar).GetMethod("OnScroll", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(pf.TrbBaseFre, new object[] { EventArgs.Empty });
+        Ui.Click(pf, "BtSetFre");
+        Assert.Equal("915.150-916.950MHz", dm.sLbFre.Text);
 
         pf.CbFreMode.SelectedIndex = 0;
         Ui.Click(pf, "BtSetFre");

@@ -9,6 +9,8 @@ public class SelectTests
     public void ChosenSelectLimitsInventoryToMatchingTags()
     {
         Demo_main dm = Ui.Connect();
+        // The EPC page is visited before, so the inventory below runs on a page visited again.
+        Ui.Page<FmTabEPC>(dm, "TSM3", "clidfm_epc");
         FmSelect sl = Ui.Page<FmSelect>(dm, "TSM4", "clidfm_select");
         // Slot 2: TID bits 48 to 63 equal to FF01, which only the first tag has.
         Ui.Get<ComboBox>(sl, "CbIndex1").SelectedIndex = 1;
@@ -47,6 +49,7 @@ public class SelectTests
         Ui.Click(sl, "BtReadSelect");
         Ui.WaitIdle();
         Assert.Empty(sl.LvSelect.Items);
+        Assert.Equal(8, sl.LvSelect.Columns.Count);
         Assert.Contains("Delete Select Success", dm.Tb_Main_Info.Text);
     }
 }
