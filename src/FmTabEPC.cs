@@ -268,7 +268,8 @@ namespace RFID
                 }
                 else//防冲突识别
                 {
-                    // timer2 runs only in anti-collision mode. The stop path turns it off.
+                    // timer2 runs only in anti-collision mode. The stop path, or a failed start,
+                    // turns it off.
                     DemoPublic.PublicDM.timer2.Enabled = true;
 
                     // CbQ is a drop-down list of "0".."15". Checking anti-collision sets it to 3,
@@ -285,6 +286,7 @@ namespace RFID
                     else
                     {
                         DemoPublic.ShowInfo(DemoPublic.PublicDM, "Start Anti-collision inventory error");
+                        DemoPublic.PublicDM.timer2.Enabled = false;
                         BtInventory.Text = "Tag Inventory";
                     }
                 }
@@ -727,6 +729,7 @@ namespace RFID
                 else
                 {
                     MessageBox.Show(" must indicate TID ，and  can not select non-indicated Tag option");
+                    return;
                 }
             }
             #endregion
@@ -821,12 +824,12 @@ namespace RFID
 
             #region
             // Up to 127 the address is the single byte Addr[0]. Above that, Addr[0] carries the
-            // high part with bit 7 set, and pLen counts the extra byte.
+            // high part with bit 7 set, Addr[1] the low 7 bits, and pLen counts the extra byte.
             int step = Convert.ToUInt16(TbAddress.Text);
             if (step > 127)
             {
                 Addr[0] = (byte)((step >> 7) | 0x80);
-                Addr[1] = (byte)(step);
+                Addr[1] = (byte)(step & 0x7f);
                 pLen++;
             }
             else
@@ -928,6 +931,7 @@ namespace RFID
             {
                 TbLockData.Text = PublicFunction.CharToCString(DemoPublic.LockCode, 3);
             }
+            fm.Dispose();
         }
 
         /// <summary>
@@ -992,6 +996,7 @@ namespace RFID
                 else
                 {
                     MessageBox.Show(" must indicate TID ，and  can not select non-indicated Tag option");
+                    return;
                 }
             }
             #endregion
@@ -1023,6 +1028,7 @@ namespace RFID
             }
             #endregion
 
+            bool access = CkAccess.Checked;
             CkAccess.Checked = true;
 
             int row;
@@ -1093,12 +1099,12 @@ namespace RFID
             }
             #endregion
 
-            CkAccess.Checked = false;
+            CkAccess.Checked = access;
         }
 
         /// <summary>
-        /// Kill uses TbKillPwd as the password in pPwd. Security mode is toggled on and back off
-        /// exactly as in BtLock_Click.
+        /// Kill uses TbKillPwd as the password in pPwd. Security mode is turned on and then back to
+        /// the user's choice, exactly as in BtLock_Click.
         /// </summary>
         private void BtKill_Click(object sender, EventArgs e)
         {
@@ -1159,6 +1165,7 @@ namespace RFID
                 else
                 {
                     MessageBox.Show(" must indicate TID ，and  can not select non-indicated Tag option");
+                    return;
                 }
             }
             #endregion
@@ -1185,6 +1192,7 @@ namespace RFID
             }
             #endregion
 
+            bool access = CkAccess.Checked;
             CkAccess.Checked = true;
             int row;
 
@@ -1252,7 +1260,7 @@ namespace RFID
             }
             #endregion
 
-            CkAccess.Checked = false;
+            CkAccess.Checked = access;
         }
 
         /// <summary>
@@ -1268,6 +1276,7 @@ namespace RFID
 
                 fmReadQ fm = new fmReadQ();
                 fm.ShowDialog();
+                fm.Dispose();
             }
             else
             {

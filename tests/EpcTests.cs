@@ -193,6 +193,22 @@ public class EpcTests
     }
 
     [Fact]
+    public void WithoutSingleTagCommandsEraseLockAndKillNeedATag()
+    {
+        dm = Ui.Connect("RLM100");
+        epc = Ui.Page<FmTabEPC>(dm, "TSM3", "clidfm_epc");
+        Ui.Get<CheckBox>(epc, "CkNoUii").Checked = true;
+        Ui.Set(epc, "TbLockData", "000802");
+        Ui.Set(epc, "TbAccessPwd", "87654321");
+        Ui.Set(epc, "TbKillPwd", "12345678");
+        foreach (string button in new[] { "BtEars", "BtLock", "BtKill" })
+        {
+            Assert.Equal(new[] { " must indicate TID ，and  can not select non-indicated Tag option" }, Ui.Dialogs(() => Run(button, "", 3, "0", "1")));
+        }
+        Assert.Empty(dm.LvControl.Items);
+    }
+
+    [Fact]
     public void WrittenEpcIsInventoried()
     {
         const string NewTag = "3000E20000000000000000000033";
