@@ -397,7 +397,7 @@ namespace RFID
                         // Frequencies are held as an integer part and a fractional part. With the
                         // Form1_Load defaults 920/375 and 924/625, this prints
                         // "920.375-924.625MHz".
-                        sLbFre.Text = DemoPublic.sFreI.ToString() + "." + DemoPublic.sFreD.ToString() + "-" + DemoPublic.eFreI.ToString() + "." + DemoPublic.eFreD.ToString() + "MHz";
+                        sLbFre.Text = DemoPublic.sFreI.ToString() + "." + DemoPublic.sFreD.ToString("000") + "-" + DemoPublic.eFreI.ToString() + "." + DemoPublic.eFreD.ToString("000") + "MHz";
                         DemoPublic.ShowInfo(this, "Read Working Frequency Success！");
                         clidfm_powerfre.ChangeFreMode(FreModeRead);
                         DemoPublic.selected = false;

@@ -47,8 +47,8 @@ namespace RFID
             EnableCheck = false;
             //Initial Freguency Setting
             CbFreMode.SelectedIndex = DemoPublic.FreMode;
-            TbFreRang.Text = DemoPublic.sFreI.ToString() + "." + DemoPublic.sFreD.ToString() + "-" + 
-                             DemoPublic.eFreI.ToString() + "." + DemoPublic.eFreD.ToString();
+            TbFreRang.Text = DemoPublic.sFreI.ToString() + "." + DemoPublic.sFreD.ToString("000") + "-" + 
+                             DemoPublic.eFreI.ToString() + "." + DemoPublic.eFreD.ToString("000");
             CbFreBase.SelectedIndex = DemoPublic.FreBase;
 
             if (DemoPublic.FreBase == 0)//50Khz
@@ -58,7 +58,7 @@ namespace RFID
                 // 50 kHz span 840 to 960 MHz.
                 TrbBaseFre.SetRange(0, 2400);
                 TbFreBase.Text = "50";
-                Value = (DemoPublic.eFreI * 1000 + DemoPublic.sFreD - (DemoPublic.sFreI * 1000 + DemoPublic.sFreD)) / 50;
+                Value = ((DemoPublic.sFreI - 840) * 1000 + DemoPublic.sFreD) / 50;
                 CbChannSpc.Items.Clear();
                 CbChannSpc.Items.Add("1");
                 CbChannSpc.Items.Add("2");
@@ -87,7 +87,7 @@ namespace RFID
                 // 960 steps of 125 kHz also span 840 to 960 MHz.
                 TrbBaseFre.SetRange(0, 960);
                 TbFreBase.Text = "125";
-                Value = (DemoPublic.eFreI * 1000 +DemoPublic.sFreD - (DemoPublic.sFreI * 1000 + DemoPublic.sFreD)) / 125;
+                Value = ((DemoPublic.sFreI - 840) * 1000 + DemoPublic.sFreD) / 125;
                 CbChannSpc.Items.Clear();
                 CbChannSpc.Items.Add("1");
                 CbChannSpc.Items.Add("2");
@@ -102,9 +102,9 @@ namespace RFID
 
 
 
-            TbBaseFre.Text = DemoPublic.sFreI.ToString() + "." + DemoPublic.sFreD.ToString();
+            TbBaseFre.Text = DemoPublic.sFreI.ToString() + "." + DemoPublic.sFreD.ToString("000");
             TrbBaseFre.Value = Value;
-            TbEndFre.Text = DemoPublic.eFreI.ToString() + "." + DemoPublic.eFreD.ToString();
+            TbEndFre.Text = DemoPublic.eFreI.ToString() + "." + DemoPublic.eFreD.ToString("000");
             TbChannNum.Text = DemoPublic.FreChannel.ToString();
             // The spacing factor is 1-based and the list index is 0-based. A FreSpc above the item
             // count (20 for a 50 kHz base, 8 for 125 kHz) throws.
@@ -188,8 +188,8 @@ namespace RFID
             }
             else if (PublicFunction.GetFrequency() == true)
             {
-                DemoPublic.PublicDM.sLbFre.Text = DemoPublic.sFreI.ToString() + "." + DemoPublic.sFreD.ToString() + "-" +
-                                                  DemoPublic.eFreI.ToString() + "." + DemoPublic.eFreD.ToString() + "MHz";
+                DemoPublic.PublicDM.sLbFre.Text = DemoPublic.sFreI.ToString() + "." + DemoPublic.sFreD.ToString("000") + "-" +
+                                                  DemoPublic.eFreI.ToString() + "." + DemoPublic.eFreD.ToString("000") + "MHz";
                 // Rebuilds the controls from the values just read.
                 ChangeFreMode(true);
                 DemoPublic.ShowInfo(DemoPublic.PublicDM, "Read Frequency success");
@@ -261,7 +261,7 @@ namespace RFID
                         if (DemoPublic.Power <= 20)
                         {
 
-                            b = PublicFunction.SetFrequency(4, 0, 865, 100, 14, 4, 0);//865.1MHz-867.9MHz  Channel space 200Khz
+                            b = PublicFunction.SetFrequency(4, 0, 865, 100, 15, 4, 0);//865.1MHz-867.9MHz  Channel space 200Khz
                         }
                         else if (DemoPublic.Power <= 27)
                         {
@@ -384,8 +384,8 @@ namespace RFID
                     TrbBaseFre.Value = ((DemoPublic.sFreI - 840) * 1000 + DemoPublic.sFreD) / 125;
                     TbChannSpc.Text = Convert.ToString(DemoPublic.FreSpc * 125);
                 }
-                TbBaseFre.Text = DemoPublic.sFreI.ToString()  + "." + DemoPublic.sFreD.ToString();
-                TbEndFre.Text  = DemoPublic.eFreI.ToString()  + "." + DemoPublic.eFreD.ToString();
+                TbBaseFre.Text = DemoPublic.sFreI.ToString()  + "." + DemoPublic.sFreD.ToString("000");
+                TbEndFre.Text  = DemoPublic.eFreI.ToString()  + "." + DemoPublic.eFreD.ToString("000");
                 TbChannNum.Text = DemoPublic.FreChannel.ToString();
                 CbChannSpc.SelectedIndex = DemoPublic.FreSpc - 1;
                 TbFreRang.Text = TbBaseFre.Text + "-" + TbEndFre.Text;
@@ -421,7 +421,7 @@ namespace RFID
                         // Matches the RLM100 plan sent for mode 0 above 20 dBm: 16 channels of 250
                         // kHz starting at 920.625 MHz.
                         TbBaseFre.Text = "920.625";
-                        TrbBaseFre.Value = 643;
+                        TrbBaseFre.Value = 645;
                         TbEndFre.Text = "924.375";
                         TbChannNum.Text = "16";
                         CbChannSpc.SelectedIndex = 1;
@@ -459,7 +459,7 @@ namespace RFID
                     {
                         // Matches the RLM100 plan sent for mode 1 above 20 dBm.
                         TbBaseFre.Text = "840.625";
-                        TrbBaseFre.Value = 3;
+                        TrbBaseFre.Value = 5;
                         TbEndFre.Text = "844.375";
                         TbChannNum.Text = "16";
                         CbChannSpc.SelectedIndex = 1;
@@ -510,7 +510,7 @@ namespace RFID
                         // 865.100 MHz at 50 kHz: 25100 / 50 = 502.
                         TrbBaseFre.Value = 502;
                         TbEndFre.Text = "867.900";
-                        TbChannNum.Text = "14";
+                        TbChannNum.Text = "15";
                         CbChannSpc.SelectedIndex = 3;
                         TbChannSpc.Text = "200";
                     }
@@ -526,7 +526,7 @@ namespace RFID
                     else
                     {
                         TbBaseFre.Text = "865.700";
-                        TrbBaseFre.Value = 1;
+                        TrbBaseFre.Value = 514;
                         TbEndFre.Text = "867.500";
                         TbChannNum.Text = "4";
                         CbChannSpc.SelectedIndex = 11;
@@ -751,8 +751,8 @@ namespace RFID
                 // 4375 kHz, so the end is 924.375.
                 EndFre_I = Fre_I + (Value + Fre_D) / 1000;
                 EndFre_D = (Value + Fre_D) - ((Value + Fre_D) / 1000) * 1000;
-                TbBaseFre.Text = Fre_I.ToString() + "." + Fre_D.ToString();
-                TbEndFre.Text = EndFre_I.ToString() + "." + EndFre_D.ToString();
+                TbBaseFre.Text = Fre_I.ToString() + "." + Fre_D.ToString("000");
+                TbEndFre.Text = EndFre_I.ToString() + "." + EndFre_D.ToString("000");
                 TbFreRang.Text = TbBaseFre.Text + "-" + TbEndFre.Text;
                 pfFreMode = (byte)CbFreMode.SelectedIndex;
                 pfFreBase = (byte)CbFreBase.SelectedIndex;

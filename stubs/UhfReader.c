@@ -381,7 +381,7 @@ int UhfSetFrequency(void *hCom, u8 uMode, u8 uBase, int nStartMHz, int nStartkHz
 		else plan(1, uMode ? 840 : 920, 125, 20, 2);
 		break;
 	case 2:
-		if (power <= 20) plan(0, 865, 100, 14, 4);
+		if (power <= 20) plan(0, 865, 100, 15, 4);
 		else if (power <= 27) plan(0, 865, 700, 12, 4);
 		else plan(0, 865, 700, 4, 12);
 		break;

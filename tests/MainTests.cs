@@ -14,6 +14,8 @@ public class MainTests
     {
         Demo_main dm = Ui.Start();
         Assert.Equal(" Freq./Pow. Setting", Ui.Get<TextBox>(dm, "Menu_tx").Text);
+        // The slider stands at the stored plan's start: 920.375 MHz is 80375 / 125 kHz above 840.
+        Assert.Equal(643, Ui.Get<FmTabPowerFre>(dm, "clidfm_powerfre").TrbBaseFre.Value);
         Assert.True(Ui.Get<FmSetCom>(dm, "chlidfm_setcom").Visible);
     }
 
