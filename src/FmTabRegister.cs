@@ -193,12 +193,12 @@ namespace RFID
                     // Line breaks are removed so that the dump's rows join into one string.
                     // Splitting on the NUL character then yields one field per byte.
                     string str = File.ReadAllText(this.TbTxt.Text, Encoding.ASCII).Replace("\r", "").Replace("\n", "").Trim();
-                    // The file must hold at least 256 NUL-separated fields. Any fields past the
-                    // 256th are ignored.
+                    // The file holds one NUL-separated field per register from 0x000, as the dump
+                    // writes it. Fields 0x100 to 0x1FF go to registers 0x100 to 0x1FF.
                     separator = str.Split(new char[1]);
                     for (int i = 0; i < 0x100; i++)
                     {
-                        data[i] = DemoPublic.StringToSingleHexByte(separator[i]);
+                        data[i] = DemoPublic.StringToSingleHexByte(separator[0x100 + i]);
                     }
                     if (PublicFunction.WriteReg(0x100, 0x100, data))
                     {
@@ -450,9 +450,9 @@ namespace RFID
                                         if (PublicFunction.EndUpdate())
                                         {
                                             MessageBox.Show("Upgrade");
-                                            reader.Close();
-                                            input.Close();
                                         }
+                                        reader.Close();
+                                        input.Close();
                                     }
                                 }
                             }
@@ -518,9 +518,9 @@ namespace RFID
                                     if (PublicFunction.EndUpdate())
                                     {
                                         MessageBox.Show("Upgrade");
-                                        reader2.Close();
-                                        stream3.Close();
                                     }
+                                    reader2.Close();
+                                    stream3.Close();
                                 }
                             }
                         }
@@ -876,8 +876,8 @@ namespace RFID
             }
             else
             {
-                // The "hh" in the file name is a 12-hour clock with no AM/PM marker.
-                string path = Application.StartupPath.Trim() + @"\Register-" + DateTime.Now.ToString("yyyy-MM-dd-hh-mm-ss") + ".txt";
+                // The "HH" in the file name is a 24-hour clock.
+                string path = Application.StartupPath.Trim() + @"\Register-" + DateTime.Now.ToString("yyyy-MM-dd-HH-mm-ss") + ".txt";
                 StreamWriter writer;
                 string str2 = "";
                 // Both branches start the file empty. A file that already exists is overwritten.

@@ -46,13 +46,14 @@ public class RegisterTests
     }
 
     /// <summary>
-    /// The dump's first 256 bytes go to registers 0x100 to 0x1FF, after Set has disconnected.
+    /// The dump's registers 0x100 to 0x1FF go back to them, after Set has disconnected.
     /// </summary>
     [Fact]
     public void RegisterFileIsWrittenAndSetBack()
     {
         Connect();
         Write("0A5", "77");
+        Write("1A5", "66");
         Write("1FF", "A5");
         Ui.Click(reg, "TbRead1");
         string dump = Directory.GetFiles(Application.StartupPath, "Register-*.txt").OrderBy(File.GetLastWriteTime).Last();
@@ -61,10 +62,11 @@ public class RegisterTests
         Assert.Equal("77", lines[10].Split('\0')[5]);
         Assert.Equal("A5", lines[31].Split('\0')[15]);
 
+        Write("1A5", "11");
         Ui.Set(reg, "TbTxt", dump);
         Ui.Click(reg, "BtSet1");
         Assert.EndsWith("Set register success！\r\n", dm.Tb_Main_Info.Text);
-        Assert.Equal("77", Read("1A5"));
+        Assert.Equal("66", Read("1A5"));
     }
 
     [Fact]
