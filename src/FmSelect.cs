@@ -101,12 +101,12 @@ namespace RFID
             }
 
             // Convert.ToUInt16 throws for values past 65535, which is reported here instead of
-            // crashing the handler.
+            // crashing the handler. Two EBV bytes hold at most 14 bits, so 16383.
             try
             {
-                if (Convert.ToUInt16(TbPtr.Text, 10) > 32767)
+                if (Convert.ToUInt16(TbPtr.Text, 10) > 16383)
                 {
-                    MessageBox.Show("Ptr overwritten,range of Ptr is 0～32767");
+                    MessageBox.Show("Ptr overwritten,range of Ptr is 0～16383");
                     return;
                 }
             }
@@ -133,9 +133,17 @@ namespace RFID
             }
 
             //Len判断
-            if (Convert.ToUInt16(TbLen.Text, 10) > 255)
+            try
             {
-                MessageBox.Show("Len Overwritten,Range of Len is 0～256");
+                if (Convert.ToUInt16(TbLen.Text, 10) > 255)
+                {
+                    MessageBox.Show("Len Overwritten,Range of Len is 0～256");
+                    return;
+                }
+            }
+            catch (System.Exception ex)
+            {
+                MessageBox.Show("Invalid Information" + ex.Message);
                 return;
             }
 
@@ -300,9 +308,17 @@ namespace RFID
 
             // Index plus count may not pass 16, the size of the entry table. For example, index 10
             // allows at most 6 entries.
-            if (Convert.ToUInt16(TbSnum1.Text, 10) + CbIndex3.SelectedIndex > 16)
+            try
             {
-                MessageBox.Show("Snum overwritten, Sum of Snum and SIndex cannot be larger than 16");
+                if (Convert.ToUInt16(TbSnum1.Text, 10) + CbIndex3.SelectedIndex > 16)
+                {
+                    MessageBox.Show("Snum overwritten, Sum of Snum and SIndex cannot be larger than 16");
+                    return;
+                }
+            }
+            catch (System.Exception ex)
+            {
+                MessageBox.Show("Invalid Information" + ex.Message);
                 return;
             }
 
@@ -355,9 +371,17 @@ namespace RFID
                 }
             }
 
-            if (Convert.ToUInt16(TbSnum2.Text, 10) + CbIndex4.SelectedIndex > 16)
+            try
             {
-                MessageBox.Show("Snum overwritten, Sum of Snum and SIndex cannot be larger than 16");
+                if (Convert.ToUInt16(TbSnum2.Text, 10) + CbIndex4.SelectedIndex > 16)
+                {
+                    MessageBox.Show("Snum overwritten, Sum of Snum and SIndex cannot be larger than 16");
+                    return;
+                }
+            }
+            catch (System.Exception ex)
+            {
+                MessageBox.Show("Invalid Information" + ex.Message);
                 return;
             }
 
