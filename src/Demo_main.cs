@@ -192,7 +192,12 @@ namespace RFID
             {
                 Brush bgfBb = new System.Drawing.Drawing2D.LinearGradientBrush(bgFillRect, Color.Black, Color.Black, 45f);
                 g.FillRectangle(bgfBb, bgFillRect);
+                bgfBb.Dispose();
             }
+            bgbBrush.Dispose();
+            tabFont.Dispose();
+            sf.Dispose();
+            fontBrush.Dispose();
 
         }
         /// <summary>
@@ -525,7 +530,7 @@ namespace RFID
             // The name carries the time to the second. Both branches below start an empty file:
             // StreamWriter(path) overwrites an existing file, and CreateText creates or
             // overwrites.
-            string realiadir = Application.StartupPath.Trim() + "\\Record" + "-" + DateTime.Now.ToString("yyyy-MM-dd-hh-mm-ss") + ".txt";
+            string realiadir = Application.StartupPath.Trim() + "\\Record" + "-" + DateTime.Now.ToString("yyyy-MM-dd-HH-mm-ss") + ".txt";
             StreamWriter file;
             string content = "";
             if (System.IO.File.Exists(realiadir))
@@ -595,7 +600,9 @@ namespace RFID
             {
                 DemoPublic.UhfReaderDisconnect(ref DemoPublic.hCom, 0);
                 this.BtConnect.Text = "Connect";
+                this.sLbStatus.Text = "Disconnected";
                 DemoPublic.Enabel_flg = false;
+                DemoPublic.LoopEnable = DemoPublic.LoopRead = DemoPublic.LoopWrite = false;
             }
         }
 
