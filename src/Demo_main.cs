@@ -47,7 +47,7 @@ namespace RFID
             DemoPublic.Baud = 0;
             DemoPublic.flag = 0;
             DemoPublic.Version[0] = 1;
-            DemoPublic.Enabel_flg = false;
+            DemoPublic.Enable_flg = false;
             DemoPublic.FreMode = 0;
             DemoPublic.FreBase = 1;
             DemoPublic.FreChannel = 16;
@@ -445,7 +445,7 @@ namespace RFID
                     // This is set only when ConnectRLM succeeds, even if the power, frequency or
                     // register reads after it failed. BtReadRLM_Click refuses to run while it is
                     // false.
-                    DemoPublic.Enabel_flg = true;
+                    DemoPublic.Enable_flg = true;
                 }
                 else
                 {
@@ -486,7 +486,7 @@ namespace RFID
                 // keeps its connected text, so the next click takes this branch again.
                 if (DemoPublic.UhfReaderDisconnect(ref DemoPublic.hCom, 0))
                 {
-                    DemoPublic.Enabel_flg = false;
+                    DemoPublic.Enable_flg = false;
                     BtConnect.Text = "Connect";
                     sLbStatus.Text = "Disconnected";
                     DemoPublic.ShowInfo(this, "Disconnect Success！");
@@ -499,7 +499,7 @@ namespace RFID
         }
         private void BtReadRLM_Click(object sender, EventArgs e)
         {          
-            if (DemoPublic.Enabel_flg == false)
+            if (DemoPublic.Enable_flg == false)
             {
                 MessageBox.Show("Please Connect First");
                 return;
@@ -601,7 +601,7 @@ namespace RFID
                 DemoPublic.UhfReaderDisconnect(ref DemoPublic.hCom, 0);
                 this.BtConnect.Text = "Connect";
                 this.sLbStatus.Text = "Disconnected";
-                DemoPublic.Enabel_flg = false;
+                DemoPublic.Enable_flg = false;
                 DemoPublic.LoopEnable = DemoPublic.LoopRead = DemoPublic.LoopWrite = false;
             }
         }

@@ -62,7 +62,7 @@ namespace RFID
         //添加Select
         private void BtAddSelect_Click(object sender, EventArgs e)
         {
-            if (!DemoPublic.Enabel_flg)
+            if (!DemoPublic.Enable_flg)
             {
                 MessageBox.Show("Please Connect first");
                 return;
@@ -238,7 +238,7 @@ namespace RFID
         //删除Select
         private void BtDeleteSelect_Click(object sender, EventArgs e)
         {
-            if (!DemoPublic.Enabel_flg)
+            if (!DemoPublic.Enable_flg)
             {
                 MessageBox.Show("Please Connect first");
                 return;
@@ -275,7 +275,7 @@ namespace RFID
             int i;
             byte SIndex, SNum;
 
-            if (!DemoPublic.Enabel_flg)
+            if (!DemoPublic.Enable_flg)
             {
                 MessageBox.Show("Please Connect first");
                 return;
@@ -339,7 +339,7 @@ namespace RFID
         //读取select参数
         private void BtReadSelect_Click(object sender, EventArgs e)
         {
-            if (!DemoPublic.Enabel_flg)
+            if (!DemoPublic.Enable_flg)
             {
                 MessageBox.Show("Please Connect first");
                 return;

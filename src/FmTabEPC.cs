@@ -7,7 +7,7 @@ using RFID.Public;
 namespace RFID
 {
     /// <summary>
-    /// Tab page for tag operations. Every button handler first needs a connection (Enabel_flg) and
+    /// Tab page for tag operations. Every button handler first needs a connection (Enable_flg) and
     /// refuses to start while the shared DemoPublic.EPCThread is alive. Inventory, read and write
     /// run on that thread. Erase, lock, kill and EPC write run synchronously on the UI thread.
     /// </summary>
@@ -182,7 +182,7 @@ namespace RFID
         /// </summary>
         private void BtInventory_Click(object sender, EventArgs e)
         {
-            if (!(DemoPublic.Enabel_flg))
+            if (!(DemoPublic.Enable_flg))
             {
                 MessageBox.Show("Please Connect first");
                 return;
@@ -310,7 +310,7 @@ namespace RFID
 
         private void BtRead_Click(object sender, EventArgs e)
         {
-            if (!(DemoPublic.Enabel_flg))
+            if (!(DemoPublic.Enable_flg))
             {
                 MessageBox.Show("Please Connect first");
                 return;
@@ -469,7 +469,7 @@ namespace RFID
 
         private void BtWrite_Click(object sender, EventArgs e)
         {
-            if (!(DemoPublic.Enabel_flg))
+            if (!(DemoPublic.Enable_flg))
             {
                 MessageBox.Show("Please Connect first");
                 return;
@@ -673,7 +673,7 @@ namespace RFID
         /// </summary>
         private void BtEars_Click(object sender, EventArgs e)
         {
-            if (!(DemoPublic.Enabel_flg))
+            if (!(DemoPublic.Enable_flg))
             {
                 MessageBox.Show("Please Connect first");
                 return;
@@ -939,7 +939,7 @@ namespace RFID
         /// </summary>
         private void BtLock_Click(object sender, EventArgs e)
         {
-            if (!(DemoPublic.Enabel_flg))
+            if (!(DemoPublic.Enable_flg))
             {
                 MessageBox.Show("Please Connect first");
                 return;
@@ -1108,7 +1108,7 @@ namespace RFID
         /// </summary>
         private void BtKill_Click(object sender, EventArgs e)
         {
-            if (!(DemoPublic.Enabel_flg))
+            if (!(DemoPublic.Enable_flg))
             {
                 MessageBox.Show("Please Connect first");
                 return;
@@ -1348,7 +1348,7 @@ namespace RFID
             byte[] pShowx = new byte[64];
 
             #region  条件判断
-            if (!DemoPublic.Enabel_flg)
+            if (!DemoPublic.Enable_flg)
             {
                 MessageBox.Show("Please Connect first");
                 return;

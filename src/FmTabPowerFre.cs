@@ -135,7 +135,7 @@ namespace RFID
         private void BtReadPower_Click(object sender, EventArgs e)
         {
             // Without a connection, nothing is sent.
-            if (DemoPublic.Enabel_flg == false)
+            if (DemoPublic.Enable_flg == false)
             {
                 MessageBox.Show("Please Connect first");
             }
@@ -156,7 +156,7 @@ namespace RFID
 
         private void BtSetPower_Click(object sender, EventArgs e)
         {
-            if (DemoPublic.Enabel_flg == false)
+            if (DemoPublic.Enable_flg == false)
             {
                 MessageBox.Show("Please Connect first");
             }
@@ -182,7 +182,7 @@ namespace RFID
 
         private void BtReadFre_Click(object sender, EventArgs e)
         {
-            if (DemoPublic.Enabel_flg == false)
+            if (DemoPublic.Enable_flg == false)
             {
                 MessageBox.Show("Please Connect first");
             }
@@ -202,7 +202,7 @@ namespace RFID
 
         private void BtSetFre_Click(object sender, EventArgs e)
         {
-            if (DemoPublic.Enabel_flg == false)
+            if (DemoPublic.Enable_flg == false)
             {
                 MessageBox.Show("Please Connect first");
             }

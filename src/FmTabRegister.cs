@@ -59,7 +59,7 @@ namespace RFID
         private void BtBeep_Click(object sender, EventArgs e)
         {
             bool flag;
-            if (!DemoPublic.Enabel_flg)
+            if (!DemoPublic.Enable_flg)
             {
                 MessageBox.Show("Please Connect first");
             }
@@ -94,7 +94,7 @@ namespace RFID
 
         private void BtFind_Click(object sender, EventArgs e)
         {
-            if (!DemoPublic.Enabel_flg)
+            if (!DemoPublic.Enable_flg)
             {
                 MessageBox.Show("Please Connect first");
             }
@@ -114,7 +114,7 @@ namespace RFID
 
         private void BtReset_Click(object sender, EventArgs e)
         {
-            if (!DemoPublic.Enabel_flg)
+            if (!DemoPublic.Enable_flg)
             {
                 MessageBox.Show("Please Connect first");
             }
@@ -137,7 +137,7 @@ namespace RFID
 
         private void BtSave_Click(object sender, EventArgs e)
         {
-            if (!DemoPublic.Enabel_flg)
+            if (!DemoPublic.Enable_flg)
             {
                 MessageBox.Show("Please Connect first");
             }
@@ -165,7 +165,7 @@ namespace RFID
             {
                 return;
             }
-            if (!DemoPublic.Enabel_flg)
+            if (!DemoPublic.Enable_flg)
             {
                 MessageBox.Show("Please Connect first");
             }
@@ -214,7 +214,7 @@ namespace RFID
 
         private void BtSet2_Click(object sender, EventArgs e)
         {
-            if (!DemoPublic.Enabel_flg)
+            if (!DemoPublic.Enable_flg)
             {
                 MessageBox.Show("Please Connect first");
             }
@@ -289,7 +289,7 @@ namespace RFID
 
         private void BtTimer_Click(object sender, EventArgs e)
         {
-            if (!DemoPublic.Enabel_flg)
+            if (!DemoPublic.Enable_flg)
             {
                 MessageBox.Show("Please Connect first");
             }
@@ -870,7 +870,7 @@ namespace RFID
 
         private void TbRead1_Click(object sender, EventArgs e)
         {
-            if (!DemoPublic.Enabel_flg)
+            if (!DemoPublic.Enable_flg)
             {
                 MessageBox.Show("Please Connect first");
             }
@@ -922,7 +922,7 @@ namespace RFID
 
         private void TbRead2_Click(object sender, EventArgs e)
         {
-            if (!DemoPublic.Enabel_flg)
+            if (!DemoPublic.Enable_flg)
             {
                 MessageBox.Show("Please Connect first");
             }

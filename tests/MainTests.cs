@@ -36,7 +36,7 @@ public class MainTests
         Ui.Click(dm, "BtConnect");
         Assert.Equal("Disconnected", dm.sLbStatus.Text);
         Assert.Equal("Connect", dm.BtConnect.Text);
-        Assert.False(DemoPublic.Enabel_flg);
+        Assert.False(DemoPublic.Enable_flg);
     }
 
     [Fact]

@@ -28,7 +28,7 @@ namespace RFID.Public
         /// </summary>
         public static byte flag;
         public static IntPtr hCom = IntPtr.Zero;
-        public static bool Enabel_flg;
+        public static bool Enable_flg;
         #endregion
 
         #region 读写器参数
