@@ -47,12 +47,12 @@ namespace RFID
             if (DemoPublic.Rlm_version == "RLM100")
             {
                 CKReadQ.Visible = false;
-                CKMutilWrite.Visible = false;
+                CKMultiWrite.Visible = false;
             }
             else
             {
                 CKReadQ.Visible = true;
-                CKMutilWrite.Visible = true;
+                CKMultiWrite.Visible = true;
             }
 
             InventoryFlg = 0;
@@ -76,7 +76,7 @@ namespace RFID
         /// </summary>
         private void CkInventorySingle_CheckedChanged(object sender, EventArgs e)
         {
-            if (CkInventorySingel.Checked)//单次识别
+            if (CkInventorySingle.Checked)//单次识别
             {
                 InventoryFlg = 0;
 
@@ -92,7 +92,7 @@ namespace RFID
             {
                 InventoryFlg = 1;
 
-                CkInventorySingel.Checked = false;
+                CkInventorySingle.Checked = false;
                 CkInventoryQ.Checked = false;
                 CbQ.Enabled = false;
             }
@@ -106,7 +106,7 @@ namespace RFID
                 // CbQ items are "0".."15" in order, so index 3 selects Q = 3.
                 CbQ.SelectedIndex = 3;
 
-                CkInventorySingel.Checked = false;
+                CkInventorySingle.Checked = false;
                 CkInventoryLoop.Checked = false;
                 CbQ.Enabled = true;
             }
@@ -541,7 +541,7 @@ namespace RFID
                     }
                 }
                 // Without multi-word write, exactly one word is written.
-                if (Convert.ToUInt16(TbLen.Text, 10) != 1 && DemoPublic.MutilWriteFlg == false)
+                if (Convert.ToUInt16(TbLen.Text, 10) != 1 && DemoPublic.MultiWriteFlg == false)
                 {
                     MessageBox.Show("Non multi byte write operation, the length must be 1 (Word), please set the length to 1");
                     return;
@@ -559,7 +559,7 @@ namespace RFID
                     return;
                 }
 
-                if (DemoPublic.MutilWriteFlg == true)
+                if (DemoPublic.MultiWriteFlg == true)
                 {
                     // Multi-word write needs 4 hex characters per word. For example, Len 3 needs
                     // 12 characters.
@@ -1285,17 +1285,17 @@ namespace RFID
             }
         }
 
-        private void CKMutilWrite_CheckedChanged(object sender, EventArgs e)
+        private void CKMultiWrite_CheckedChanged(object sender, EventArgs e)
         {
-            if (CKMutilWrite.Checked)
+            if (CKMultiWrite.Checked)
             {
-                DemoPublic.MutilWriteFlg = true;
+                DemoPublic.MultiWriteFlg = true;
                 // Widens the data box so multi-word hex strings fit.
                 TbData.Width = 208;
             }
             else
             {
-                DemoPublic.MutilWriteFlg = false;
+                DemoPublic.MultiWriteFlg = false;
                 TbData.Width = 93;
             }
         }
@@ -1307,10 +1307,10 @@ namespace RFID
         /// </summary>
         private void CkInventorySingle_Click(object sender, EventArgs e)
         {
-            if (!CkInventorySingel.Checked)
+            if (!CkInventorySingle.Checked)
             {
                 MessageBox.Show("Tag Inventory must select a recognition mode");
-                CkInventorySingel.Checked = true;
+                CkInventorySingle.Checked = true;
             }
         }
 
@@ -1491,7 +1491,7 @@ namespace RFID
         private ComboBox CbQ;
         private Label label8;
         private CheckBox CkInventoryQ;
-        private CheckBox CkInventorySingel;
+        private CheckBox CkInventorySingle;
         private Label label6;
         private Button BtEars;
         private TextBox TbLen;
@@ -1518,7 +1518,7 @@ namespace RFID
         private Label label10;
         private Label label1;
         private CheckBox CKReadQ;
-        private CheckBox CKMutilWrite;
+        private CheckBox CKMultiWrite;
         private Label label2;
         private Label label3;
         private TextBox TbEPCLen;
@@ -1536,7 +1536,7 @@ namespace RFID
             this.label8 = new System.Windows.Forms.Label();
             this.CkInventoryQ = new System.Windows.Forms.CheckBox();
             this.CkInventoryLoop = new System.Windows.Forms.CheckBox();
-            this.CkInventorySingel = new System.Windows.Forms.CheckBox();
+            this.CkInventorySingle = new System.Windows.Forms.CheckBox();
             this.label6 = new System.Windows.Forms.Label();
             this.BtEars = new System.Windows.Forms.Button();
             this.TbLen = new System.Windows.Forms.TextBox();
@@ -1566,7 +1566,7 @@ namespace RFID
             this.label10 = new System.Windows.Forms.Label();
             this.label1 = new System.Windows.Forms.Label();
             this.CKReadQ = new System.Windows.Forms.CheckBox();
-            this.CKMutilWrite = new System.Windows.Forms.CheckBox();
+            this.CKMultiWrite = new System.Windows.Forms.CheckBox();
             this.label2 = new System.Windows.Forms.Label();
             this.label3 = new System.Windows.Forms.Label();
             this.TbEPCLen = new System.Windows.Forms.TextBox();
@@ -1650,19 +1650,19 @@ namespace RFID
             this.CkInventoryLoop.CheckedChanged += new System.EventHandler(this.CkInventoryLoop_CheckedChanged);
             this.CkInventoryLoop.Click += new System.EventHandler(this.CkInventoryLoop_Click);
             // 
-            // CkInventorySingel
+            // CkInventorySingle
             // 
-            this.CkInventorySingel.AutoSize = true;
-            this.CkInventorySingel.ForeColor = System.Drawing.SystemColors.WindowText;
-            this.CkInventorySingel.Location = new System.Drawing.Point(6, 35);
-            this.CkInventorySingel.Name = "CkInventorySingel";
-            this.CkInventorySingel.Size = new System.Drawing.Size(120, 16);
-            this.CkInventorySingel.TabIndex = 19;
-            this.CkInventorySingel.Text = "Single Inventory";
-            this.CkInventorySingel.TextAlign = System.Drawing.ContentAlignment.TopCenter;
-            this.CkInventorySingel.UseVisualStyleBackColor = true;
-            this.CkInventorySingel.CheckedChanged += new System.EventHandler(this.CkInventorySingle_CheckedChanged);
-            this.CkInventorySingel.Click += new System.EventHandler(this.CkInventorySingle_Click);
+            this.CkInventorySingle.AutoSize = true;
+            this.CkInventorySingle.ForeColor = System.Drawing.SystemColors.WindowText;
+            this.CkInventorySingle.Location = new System.Drawing.Point(6, 35);
+            this.CkInventorySingle.Name = "CkInventorySingle";
+            this.CkInventorySingle.Size = new System.Drawing.Size(120, 16);
+            this.CkInventorySingle.TabIndex = 19;
+            this.CkInventorySingle.Text = "Single Inventory";
+            this.CkInventorySingle.TextAlign = System.Drawing.ContentAlignment.TopCenter;
+            this.CkInventorySingle.UseVisualStyleBackColor = true;
+            this.CkInventorySingle.CheckedChanged += new System.EventHandler(this.CkInventorySingle_CheckedChanged);
+            this.CkInventorySingle.Click += new System.EventHandler(this.CkInventorySingle_Click);
             // 
             // label6
             // 
@@ -1991,17 +1991,17 @@ namespace RFID
             this.CKReadQ.UseVisualStyleBackColor = true;
             this.CKReadQ.CheckedChanged += new System.EventHandler(this.CKReadQ_CheckedChanged);
             // 
-            // CKMutilWrite
+            // CKMultiWrite
             // 
-            this.CKMutilWrite.AutoSize = true;
-            this.CKMutilWrite.ForeColor = System.Drawing.SystemColors.WindowText;
-            this.CKMutilWrite.Location = new System.Drawing.Point(183, 284);
-            this.CKMutilWrite.Name = "CKMutilWrite";
-            this.CKMutilWrite.Size = new System.Drawing.Size(114, 16);
-            this.CKMutilWrite.TabIndex = 78;
-            this.CKMutilWrite.Text = "MultiWrite Data";
-            this.CKMutilWrite.UseVisualStyleBackColor = true;
-            this.CKMutilWrite.CheckedChanged += new System.EventHandler(this.CKMutilWrite_CheckedChanged);
+            this.CKMultiWrite.AutoSize = true;
+            this.CKMultiWrite.ForeColor = System.Drawing.SystemColors.WindowText;
+            this.CKMultiWrite.Location = new System.Drawing.Point(183, 284);
+            this.CKMultiWrite.Name = "CKMultiWrite";
+            this.CKMultiWrite.Size = new System.Drawing.Size(114, 16);
+            this.CKMultiWrite.TabIndex = 78;
+            this.CKMultiWrite.Text = "MultiWrite Data";
+            this.CKMultiWrite.UseVisualStyleBackColor = true;
+            this.CKMultiWrite.CheckedChanged += new System.EventHandler(this.CKMultiWrite_CheckedChanged);
             // 
             // label2
             // 
@@ -2057,7 +2057,7 @@ namespace RFID
             this.Controls.Add(this.BtWriteEPC);
             this.Controls.Add(this.TbEPCData);
             this.Controls.Add(this.TbEPCLen);
-            this.Controls.Add(this.CKMutilWrite);
+            this.Controls.Add(this.CKMultiWrite);
             this.Controls.Add(this.label3);
             this.Controls.Add(this.CKReadQ);
             this.Controls.Add(this.label2);
@@ -2093,7 +2093,7 @@ namespace RFID
             this.Controls.Add(this.label8);
             this.Controls.Add(this.CkInventoryQ);
             this.Controls.Add(this.CkInventoryLoop);
-            this.Controls.Add(this.CkInventorySingel);
+            this.Controls.Add(this.CkInventorySingle);
             this.Controls.Add(this.label6);
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.None;
             this.MaximizeBox = false;

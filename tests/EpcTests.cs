@@ -68,7 +68,7 @@ public class EpcTests
     [Fact]
     public void SingleInventoryAddsToTheSameRow()
     {
-        Ui.Get<CheckBox>(epc, "CkInventorySingel").Checked = true;
+        Ui.Get<CheckBox>(epc, "CkInventorySingle").Checked = true;
         Ui.Click(epc, "BtInventory");
         Ui.Click(epc, "BtInventory");
         Assert.Equal("Tag Inventory", epc.BtInventory.Text);
@@ -138,7 +138,7 @@ public class EpcTests
         epc.CkLoopRead.Checked = false;
         epc.CkLoopWrite.Checked = false;
         Run("BtWrite", Tag1, 3, "1", "1", "ABCD");
-        Ui.Get<CheckBox>(epc, "CKMutilWrite").Checked = true;
+        Ui.Get<CheckBox>(epc, "CKMultiWrite").Checked = true;
         Run("BtWrite", Tag1, 3, "2", "2", "12345678");
         Assert.Equal("Write", Ui.Cell(dm, Tag1, 0));
         Run("BtRead", Tag1, 3, "1", "3");

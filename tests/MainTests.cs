@@ -71,7 +71,7 @@ public class MainTests
     {
         Demo_main dm = Ui.Connect();
         FmTabEPC epc = Ui.Page<FmTabEPC>(dm, "TSM3", "clidfm_epc");
-        Ui.Get<CheckBox>(epc, "CkInventorySingel").Checked = true;
+        Ui.Get<CheckBox>(epc, "CkInventorySingle").Checked = true;
         Ui.Click(epc, "BtInventory");
         Ui.Click(dm, "BtSaveRecord");
         string saved = System.IO.Directory.GetFiles(Application.StartupPath, "Record-*.txt").OrderBy(System.IO.File.GetLastWriteTime).Last();

@@ -35,7 +35,7 @@ static class Ui
             f.Dispose();
         }
         // A new process starts with these options off, as the new forms show them.
-        DemoPublic.AccessFlg = DemoPublic.MutilWriteFlg = DemoPublic.ReadQFlg = DemoPublic.OptionFlg = false;
+        DemoPublic.AccessFlg = DemoPublic.MultiWriteFlg = DemoPublic.ReadQFlg = DemoPublic.OptionFlg = false;
         Demo_main dm = new Demo_main();
         dm.Show();
         Application.DoEvents();

@@ -56,7 +56,7 @@ namespace RFID.Public
         public static bool NoUiiFlag;
         public static bool AccessFlg;
         public static bool ReadQFlg;
-        public static bool MutilWriteFlg;
+        public static bool MultiWriteFlg;
         public static bool OldInventoryFlg;
         /// <summary>
         /// The second area of an anti-collision read, chosen in fmReadQ.

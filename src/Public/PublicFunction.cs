@@ -269,7 +269,7 @@ namespace RFID.Public
         }
 
         /// <summary>
-        /// Writes sData, one word or a block (MutilWriteFlg), by UII or to the one tag that
+        /// Writes sData, one word or a block (MultiWriteFlg), by UII or to the one tag that
         /// answers; once, or again and again while LoopWrite.
         /// </summary>
         public static void WriteDataThreadFunction()
@@ -291,14 +291,14 @@ namespace RFID.Public
                 string uii = sTag;
                 if (NoUiiFlag)
                 {
-                    ok = MutilWriteFlg ? UhfBlockWriteDataToSingleTag(hCom, pPwd, bBank, pAddr, uCnt, pData, pUiiLen, pUii, Error, flag)
+                    ok = MultiWriteFlg ? UhfBlockWriteDataToSingleTag(hCom, pPwd, bBank, pAddr, uCnt, pData, pUiiLen, pUii, Error, flag)
                                        : UhfWriteDataToSingleTag(hCom, pPwd, bBank, pAddr, pData, pUiiLen, pUii, Error, flag);
                     uii = CharToCString(pUii, pUiiLen[0]);
                 }
                 else
                 {
                     CStringToChar(sTag, pUii);
-                    ok = MutilWriteFlg ? UhfBlockWriteDataByEPC(hCom, pPwd, bBank, pAddr, uCnt, pData, pUii, Error, flag)
+                    ok = MultiWriteFlg ? UhfBlockWriteDataByEPC(hCom, pPwd, bBank, pAddr, uCnt, pData, pUii, Error, flag)
                                        : UhfWriteDataByEPC(hCom, pPwd, bBank, pAddr, pData, pUii, Error, flag);
                 }
                 ShowResult(ok, Error, "Write", uii, memory, address, Convert.ToString(pData.Length), sData);
