@@ -671,7 +671,7 @@ namespace RFID
         /// Erases Len words at the given bank and address, synchronously. On RLM200 and RT407 a
         /// write without a specified tag goes through EraseDataSingle.
         /// </summary>
-        private void BtEars_Click(object sender, EventArgs e)
+        private void BtErase_Click(object sender, EventArgs e)
         {
             if (!(DemoPublic.Enable_flg))
             {
@@ -1493,7 +1493,7 @@ namespace RFID
         private CheckBox CkInventoryQ;
         private CheckBox CkInventorySingle;
         private Label label6;
-        private Button BtEars;
+        private Button BtErase;
         private TextBox TbLen;
         private Label label30;
         private Button BtKill;
@@ -1538,7 +1538,7 @@ namespace RFID
             this.CkInventoryLoop = new System.Windows.Forms.CheckBox();
             this.CkInventorySingle = new System.Windows.Forms.CheckBox();
             this.label6 = new System.Windows.Forms.Label();
-            this.BtEars = new System.Windows.Forms.Button();
+            this.BtErase = new System.Windows.Forms.Button();
             this.TbLen = new System.Windows.Forms.TextBox();
             this.label30 = new System.Windows.Forms.Label();
             this.BtKill = new System.Windows.Forms.Button();
@@ -1674,17 +1674,17 @@ namespace RFID
             this.label6.TabIndex = 24;
             this.label6.Text = "Inventory";
             // 
-            // BtEars
+            // BtErase
             // 
-            this.BtEars.BackColor = System.Drawing.SystemColors.Control;
-            this.BtEars.ForeColor = System.Drawing.SystemColors.WindowText;
-            this.BtEars.Location = new System.Drawing.Point(229, 306);
-            this.BtEars.Name = "BtEars";
-            this.BtEars.Size = new System.Drawing.Size(75, 23);
-            this.BtEars.TabIndex = 60;
-            this.BtEars.Text = "Clear";
-            this.BtEars.UseVisualStyleBackColor = true;
-            this.BtEars.Click += new System.EventHandler(this.BtEars_Click);
+            this.BtErase.BackColor = System.Drawing.SystemColors.Control;
+            this.BtErase.ForeColor = System.Drawing.SystemColors.WindowText;
+            this.BtErase.Location = new System.Drawing.Point(229, 306);
+            this.BtErase.Name = "BtErase";
+            this.BtErase.Size = new System.Drawing.Size(75, 23);
+            this.BtErase.TabIndex = 60;
+            this.BtErase.Text = "Clear";
+            this.BtErase.UseVisualStyleBackColor = true;
+            this.BtErase.Click += new System.EventHandler(this.BtErase_Click);
             // 
             // TbLen
             // 
@@ -2063,7 +2063,7 @@ namespace RFID
             this.Controls.Add(this.label2);
             this.Controls.Add(this.label1);
             this.Controls.Add(this.TbLen);
-            this.Controls.Add(this.BtEars);
+            this.Controls.Add(this.BtErase);
             this.Controls.Add(this.label30);
             this.Controls.Add(this.BtKill);
             this.Controls.Add(this.TbKillPwd);

@@ -150,7 +150,7 @@ public class EpcTests
     public void EraseZeroesTheWords()
     {
         epc.CkLoopRead.Checked = false;
-        Run("BtEars", Tag2, 3, "0", "2");
+        Run("BtErase", Tag2, 3, "0", "2");
         Assert.Equal(new[] { "Erase", Tag2, "1", "0x03", "0x00", "4", "", "" }, Row(Tag2));
         Run("BtRead", Tag2, 3, "0", "2");
         Assert.Equal("00000000", Ui.Cell(dm, Tag2, 6));
@@ -201,7 +201,7 @@ public class EpcTests
         Ui.Set(epc, "TbLockData", "000802");
         Ui.Set(epc, "TbAccessPwd", "87654321");
         Ui.Set(epc, "TbKillPwd", "12345678");
-        foreach (string button in new[] { "BtEars", "BtLock", "BtKill" })
+        foreach (string button in new[] { "BtErase", "BtLock", "BtKill" })
         {
             Assert.Equal(new[] { " must indicate TID ，and  can not select non-indicated Tag option" }, Ui.Dialogs(() => Run(button, "", 3, "0", "1")));
         }
@@ -233,10 +233,10 @@ public class EpcTests
         epc.CkLoopRead.Checked = false;
         Run("BtRead", Tag2, 2, "3", "2");
         Assert.Equal(new[] { "Read", "", "03" }, new[] { Ui.Cell(dm, Tag2, 0), Ui.Cell(dm, Tag2, 6), Ui.Cell(dm, Tag2, 7) });
-        Run("BtEars", Tag2, 2, "200", "2");
+        Run("BtErase", Tag2, 2, "200", "2");
         Assert.Equal(new[] { "Erase", "0x00c8", "03" }, new[] { Ui.Cell(dm, Tag2, 0), Ui.Cell(dm, Tag2, 4), Ui.Cell(dm, Tag2, 7) });
         Run("BtRead", "3000AAAA0000000000000000AAAA", 2, "0", "1");
-        Run("BtEars", "3000AAAA0000000000000000AAAA", 2, "0", "1");
+        Run("BtErase", "3000AAAA0000000000000000AAAA", 2, "0", "1");
         Assert.Equal(1, dm.LvControl.Items.Count);
         Assert.Equal("1", TagNum());
     }
