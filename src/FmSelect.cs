@@ -52,9 +52,9 @@ namespace RFID
             for (int i = 0; i < 16; i++)
             {
                 // 32 mask bytes cover the largest Len of 255 bits, since ceil(255/8) = 32.
-                DemoPublic.SRerCord[i].Ptr = new byte[2];
-                DemoPublic.SRerCord[i].Mask = new byte[32];
-                DemoPublic.SRerCord[i].Sindex= (byte)i;
+                DemoPublic.SRecord[i].Ptr = new byte[2];
+                DemoPublic.SRecord[i].Mask = new byte[32];
+                DemoPublic.SRecord[i].Sindex= (byte)i;
             }
             Loaded = true;
         }

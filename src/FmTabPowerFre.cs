@@ -164,7 +164,7 @@ namespace RFID
             {
                 // CbPower lists 10 to 30 dBm, so index + 10 is the dBm value sent.
                 byte Pw = (byte)(CbPower.SelectedIndex + 10);
-                DemoPublic.HexSingleByeToString((byte)(Pw | 0x80));
+                DemoPublic.HexSingleByteToString((byte)(Pw | 0x80));
                 if (PublicFunction.SetPower(Pw) == true)
                 {
                     DemoPublic.ShowInfo(DemoPublic.PublicDM, "Set Output Power success");

@@ -896,7 +896,7 @@ namespace RFID
                     {
                         for (int j = 0; j < 0x10; j++)
                         {
-                            string str3 = DemoPublic.HexSingleByeToString(DemoPublic.Register[(i * 0x10) + j]).ToString();
+                            string str3 = DemoPublic.HexSingleByteToString(DemoPublic.Register[(i * 0x10) + j]).ToString();
                             // Each byte is followed by a NUL character, with 16 bytes per line and
                             // 32 lines, covering registers 0x000 to 0x1FF. This is the format
                             // BtSet1_Click reads back.
@@ -956,7 +956,7 @@ namespace RFID
                 {
                     // Register is indexed by register address. The dump in TbRead1_Click reads it
                     // the same way.
-                    this.TbData.Text = DemoPublic.HexSingleByeToString(DemoPublic.Register[regAddr]);
+                    this.TbData.Text = DemoPublic.HexSingleByteToString(DemoPublic.Register[regAddr]);
                     DemoPublic.ShowInfo(DemoPublic.PublicDM, "Read register success");
                 }
                 else

@@ -99,7 +99,7 @@ namespace RFID.Public
             public byte[] Mask;
             public byte Truncate;
         }
-        public static SRECORD[] SRerCord = new SRECORD[16];
+        public static SRECORD[] SRecord = new SRECORD[16];
         public static int GetIndex;
         public static int GetNum;
         #endregion
@@ -348,7 +348,7 @@ namespace RFID.Public
             return true;
         }
 
-        public static string HexSingleByeToString(byte b)
+        public static string HexSingleByteToString(byte b)
         {
             return b.ToString("X2");
         }

@@ -340,7 +340,7 @@ namespace RFID.Public
         {
             if (!ok)
             {
-                sError = HexSingleByeToString(Error[0]);
+                sError = HexSingleByteToString(Error[0]);
             }
             return ok;
         }
@@ -438,7 +438,7 @@ namespace RFID.Public
         }
 
         /// <summary>
-        /// Reads the stored records from GetIndex for GetNum slots into SRerCord and lists each in
+        /// Reads the stored records from GetIndex for GetNum slots into SRecord and lists each in
         /// FmSelect's LvSelect.
         /// </summary>
         public static void GetSelectReceivedThread()
@@ -471,7 +471,7 @@ namespace RFID.Public
                 r.Mask = new byte[32];
                 Array.Copy(pSelect, k, r.Mask, 0, (r.Len + 7) / 8);
                 r.Truncate = pSelect[k + (r.Len + 7) / 8];
-                SRerCord[r.Sindex] = r;
+                SRecord[r.Sindex] = r;
                 ListViewItem item = new ListViewItem(new string[] { r.Sindex.ToString(), Convert.ToString(r.Target, 2).PadLeft(3, '0'),
                     Convert.ToString(r.Action, 2).PadLeft(3, '0'), Convert.ToString(r.bank, 2).PadLeft(2, '0'), ptr.ToString(),
                     r.Len.ToString(), CharToCString(r.Mask, (r.Len + 7) / 8), r.Truncate.ToString() });
