@@ -12,13 +12,13 @@ namespace RFID
         /// <summary>
         /// All child forms are created up front and replaced only after they are disposed.
         /// </summary>
-        FmSetCom chlidfm_setcom = new FmSetCom();
-        FmProductInfo chlidfm_productinfo = new FmProductInfo();
-        FmTabPowerFre clidfm_powerfre = new FmTabPowerFre();
-        FmTabEPC clidfm_epc = new FmTabEPC();
-        FmSelect clidfm_select = new FmSelect();
-        FmTabRegister clidfm_register = new FmTabRegister();
-        FmAboutAndHelp clidfm_AboutAndHelp = new FmAboutAndHelp();
+        FmSetCom childfm_setcom = new FmSetCom();
+        FmProductInfo childfm_productinfo = new FmProductInfo();
+        FmTabPowerFre childfm_powerfre = new FmTabPowerFre();
+        FmTabEPC childfm_epc = new FmTabEPC();
+        FmSelect childfm_select = new FmSelect();
+        FmTabRegister childfm_register = new FmTabRegister();
+        FmAboutAndHelp childfm_AboutAndHelp = new FmAboutAndHelp();
         public Demo_main()
         {
             // Double buffering and redraw-on-resize are set before the controls are built.
@@ -68,30 +68,30 @@ namespace RFID
             // page.
             Tab1.TabPages.Clear();
             Menu_tx.Text = " Freq./Pow. Setting";
-            TabPage ClidfmCW = new TabPage();
-            ClidfmCW.BackColor = Color.Black;
-            ClidfmCW.BorderStyle = BorderStyle.None;
+            TabPage page = new TabPage();
+            page.BackColor = Color.Black;
+            page.BorderStyle = BorderStyle.None;
             // A child form is reused until it is disposed; closing a form opened with Show
             // disposes it. It is then recreated here.
-            if ((clidfm_powerfre == null) || (clidfm_powerfre.IsDisposed))
+            if ((childfm_powerfre == null) || (childfm_powerfre.IsDisposed))
             {
-                clidfm_powerfre = new FmTabPowerFre();
+                childfm_powerfre = new FmTabPowerFre();
             }
             // A Form must stop being top-level before it can be added to a control's Controls
             // collection, otherwise the add throws.
-            clidfm_powerfre.TopLevel = false;
-            clidfm_powerfre.Dock = DockStyle.Fill;
-            ClidfmCW.Controls.Add(clidfm_powerfre);
-            Tab1.TabPages.Add(ClidfmCW);           
+            childfm_powerfre.TopLevel = false;
+            childfm_powerfre.Dock = DockStyle.Fill;
+            page.Controls.Add(childfm_powerfre);
+            Tab1.TabPages.Add(page);           
             this.ResumeLayout(false);
             this.PerformLayout();           
             // The main form is shown first so the communication settings window opens over it and
             // stays on top.
             this.Show();
-            clidfm_powerfre.Show();
+            childfm_powerfre.Show();
             BtConnect.Focus();
-            chlidfm_setcom.Show();           
-            chlidfm_setcom.TopMost = true;       
+            childfm_setcom.Show();           
+            childfm_setcom.TopMost = true;       
         }
         public string SetInfoText
         {
@@ -213,12 +213,12 @@ namespace RFID
             TSM5.BackColor = Color.Transparent;
             TSM5.BackColor = Color.Transparent;
             TSM6.BackColor = Color.Transparent;
-            if ((chlidfm_setcom == null) || (chlidfm_setcom.IsDisposed))
+            if ((childfm_setcom == null) || (childfm_setcom.IsDisposed))
             {
-                chlidfm_setcom = new FmSetCom();
+                childfm_setcom = new FmSetCom();
             }
-            chlidfm_setcom.Show();
-            chlidfm_setcom.Focus();
+            childfm_setcom.Show();
+            childfm_setcom.Focus();
         }
         private void TSM2_Click(object sender, EventArgs e)
         {
@@ -231,18 +231,18 @@ namespace RFID
             TSM6.BackColor = Color.Transparent;
             Tab1.TabPages.Clear();
             Menu_tx.Text = " Freq./Pow. Setting";
-            TabPage ClidfmCW = new TabPage();
-            ClidfmCW.BackColor = Color.Black;
-            ClidfmCW.BorderStyle = BorderStyle.None;
-            if ((clidfm_powerfre == null) || (clidfm_powerfre.IsDisposed))
+            TabPage page = new TabPage();
+            page.BackColor = Color.Black;
+            page.BorderStyle = BorderStyle.None;
+            if ((childfm_powerfre == null) || (childfm_powerfre.IsDisposed))
             {
-                clidfm_powerfre = new FmTabPowerFre();
+                childfm_powerfre = new FmTabPowerFre();
             }
-            clidfm_powerfre.TopLevel = false;
-            clidfm_powerfre.Dock = DockStyle.Fill;
-            ClidfmCW.Controls.Add(clidfm_powerfre);
-            Tab1.TabPages.Add(ClidfmCW);
-            clidfm_powerfre.Show();
+            childfm_powerfre.TopLevel = false;
+            childfm_powerfre.Dock = DockStyle.Fill;
+            page.Controls.Add(childfm_powerfre);
+            Tab1.TabPages.Add(page);
+            childfm_powerfre.Show();
         }
         private void TSM3_Click(object sender, EventArgs e)
         {
@@ -255,18 +255,18 @@ namespace RFID
             TSM6.BackColor = Color.Transparent;
             Tab1.TabPages.Clear();
             Menu_tx.Text = " EPC Protocol Operation";
-            TabPage ClidfmCW = new TabPage();
-            ClidfmCW.BackColor = Color.Black;
-            ClidfmCW.BorderStyle = BorderStyle.None;
-            if ((clidfm_epc == null) || (clidfm_epc.IsDisposed))
+            TabPage page = new TabPage();
+            page.BackColor = Color.Black;
+            page.BorderStyle = BorderStyle.None;
+            if ((childfm_epc == null) || (childfm_epc.IsDisposed))
             {
-                clidfm_epc = new FmTabEPC();
+                childfm_epc = new FmTabEPC();
             }
-            clidfm_epc.TopLevel = false;
-            clidfm_epc.Dock = DockStyle.Fill;
-            ClidfmCW.Controls.Add(clidfm_epc);
-            Tab1.TabPages.Add(ClidfmCW);
-            clidfm_epc.Show();
+            childfm_epc.TopLevel = false;
+            childfm_epc.Dock = DockStyle.Fill;
+            page.Controls.Add(childfm_epc);
+            Tab1.TabPages.Add(page);
+            childfm_epc.Show();
         }
         private void TSM4_Click(object sender, EventArgs e)
         {
@@ -279,18 +279,18 @@ namespace RFID
             TSM6.BackColor = Color.Transparent;
             Tab1.TabPages.Clear();
             Menu_tx.Text = " Select Operation";
-            TabPage ClidfmCW = new TabPage();
-            ClidfmCW.BackColor = Color.Black;
-            ClidfmCW.BorderStyle = BorderStyle.None;
-            if ((clidfm_select == null) || (clidfm_select.IsDisposed))
+            TabPage page = new TabPage();
+            page.BackColor = Color.Black;
+            page.BorderStyle = BorderStyle.None;
+            if ((childfm_select == null) || (childfm_select.IsDisposed))
             {
-                clidfm_select = new FmSelect();
+                childfm_select = new FmSelect();
             }
-            clidfm_select.TopLevel = false;
-            clidfm_select.Dock = DockStyle.Fill;
-            ClidfmCW.Controls.Add(clidfm_select);
-            Tab1.TabPages.Add(ClidfmCW);
-            clidfm_select.Show();
+            childfm_select.TopLevel = false;
+            childfm_select.Dock = DockStyle.Fill;
+            page.Controls.Add(childfm_select);
+            Tab1.TabPages.Add(page);
+            childfm_select.Show();
         }
         private void TSM5_Click(object sender, EventArgs e)
         {
@@ -302,18 +302,18 @@ namespace RFID
             TSM6.BackColor = Color.Transparent;
             Tab1.TabPages.Clear();
             Menu_tx.Text = " Register Operation";
-            TabPage ClidfmCW = new TabPage();
-            ClidfmCW.BackColor = Color.Black;
-            ClidfmCW.BorderStyle = BorderStyle.None;
-            if ((clidfm_register == null) || (clidfm_register.IsDisposed))
+            TabPage page = new TabPage();
+            page.BackColor = Color.Black;
+            page.BorderStyle = BorderStyle.None;
+            if ((childfm_register == null) || (childfm_register.IsDisposed))
             {
-                clidfm_register = new FmTabRegister();
+                childfm_register = new FmTabRegister();
             }
-            clidfm_register.TopLevel = false;
-            clidfm_register.Dock = DockStyle.Fill;
-            ClidfmCW.Controls.Add(clidfm_register);
-            Tab1.TabPages.Add(ClidfmCW);
-            clidfm_register.Show();
+            childfm_register.TopLevel = false;
+            childfm_register.Dock = DockStyle.Fill;
+            page.Controls.Add(childfm_register);
+            Tab1.TabPages.Add(page);
+            childfm_register.Show();
         }
         private void TSM6_Click(object sender, EventArgs e)
         {
@@ -323,12 +323,12 @@ namespace RFID
             TSM4.BackColor = Color.Transparent;
             TSM5.BackColor = Color.Transparent;
             TSM6.BackColor = Color.BurlyWood;
-            if ((clidfm_AboutAndHelp == null) || (clidfm_AboutAndHelp.IsDisposed))
+            if ((childfm_AboutAndHelp == null) || (childfm_AboutAndHelp.IsDisposed))
             {
-                clidfm_AboutAndHelp = new FmAboutAndHelp();
+                childfm_AboutAndHelp = new FmAboutAndHelp();
             }
-            clidfm_AboutAndHelp.Show();
-            clidfm_AboutAndHelp.Focus();
+            childfm_AboutAndHelp.Show();
+            childfm_AboutAndHelp.Focus();
         }
         private void CkCRC_CheckedChanged(object sender, EventArgs e)
         {
@@ -351,7 +351,7 @@ namespace RFID
                 return;
             }
             // ComboxVersion is read only after CheckVersion has passed.
-            sLbVersion.Text = chlidfm_setcom.ComboxVersion.SelectedItem.ToString();
+            sLbVersion.Text = childfm_setcom.ComboxVersion.SelectedItem.ToString();
             if (DemoPublic.CheckCOM())
             {
                 return;
@@ -374,8 +374,8 @@ namespace RFID
                 sLbBaud.Text = DemoPublic.Baud.ToString();
                 if (PublicFunction.ConnectRLM())
                 {                  
-                    clidfm_epc.CkLoopRead.Checked = true;
-                    clidfm_epc.CkLoopWrite.Checked = true;                  
+                    childfm_epc.CkLoopRead.Checked = true;
+                    childfm_epc.CkLoopWrite.Checked = true;                  
                     sLbStatus.Text = "Connected";
                     BtConnect.Text = "DisConnected";
                     DemoPublic.ShowInfo(this, "Connected！");
@@ -389,7 +389,7 @@ namespace RFID
                         // Example: 0x9A (154) & 0x7F = 26, which shows as "26dBm".
                         sLbPower.Text = ((DemoPublic.Power & 0x7F)).ToString() + "dBm";
                         string value = ((DemoPublic.Power & 0x7F)).ToString();
-                        clidfm_powerfre.CbPower.Text = ((DemoPublic.Power & 0x7F)).ToString();
+                        childfm_powerfre.CbPower.Text = ((DemoPublic.Power & 0x7F)).ToString();
                         DemoPublic.ShowInfo(this, "Read Output Power Success！");
                     }
                     else
@@ -404,7 +404,7 @@ namespace RFID
                         // "920.375-924.625MHz".
                         sLbFre.Text = DemoPublic.sFreI.ToString() + "." + DemoPublic.sFreD.ToString("000") + "-" + DemoPublic.eFreI.ToString() + "." + DemoPublic.eFreD.ToString("000") + "MHz";
                         DemoPublic.ShowInfo(this, "Read Working Frequency Success！");
-                        clidfm_powerfre.ChangeFreMode(FreModeRead);
+                        childfm_powerfre.ChangeFreMode(FreModeRead);
                         DemoPublic.selected = false;
                     }
                     else
@@ -413,7 +413,7 @@ namespace RFID
                     }
                     Thread.Sleep(100);
                     // The device info, UID and register reads run only for these two model names.
-                    if((chlidfm_setcom.ComboxVersion.SelectedItem.ToString() == "RLM200")||(chlidfm_setcom.ComboxVersion.SelectedItem.ToString() == "RT407"))
+                    if((childfm_setcom.ComboxVersion.SelectedItem.ToString() == "RLM200")||(childfm_setcom.ComboxVersion.SelectedItem.ToString() == "RT407"))
                     {
                         if (PublicFunction.GetVersion())
                         {
@@ -462,21 +462,21 @@ namespace RFID
                     Thread.Sleep(10);
                     PublicFunction.Stop();
                     Thread.Sleep(100);
-                    clidfm_epc.BtInventory.Text = "Tag Inventory";
+                    childfm_epc.BtInventory.Text = "Tag Inventory";
                 }
                 if (DemoPublic.LoopRead)
                 {
                     // Setting Checked to false raises that check box's CheckedChanged only when
                     // the value actually changes. The 100 ms pause follows it.
-                    clidfm_epc.CkLoopRead.Checked = false;                   
+                    childfm_epc.CkLoopRead.Checked = false;                   
                     Thread.Sleep(100);                  
-                    clidfm_epc.BtRead.Text = "Read";
+                    childfm_epc.BtRead.Text = "Read";
                 }
                 if (DemoPublic.LoopWrite)
                 {
-                    clidfm_epc.CkLoopWrite.Checked = false;
+                    childfm_epc.CkLoopWrite.Checked = false;
                     Thread.Sleep(100);                   
-                    clidfm_epc.BtWrite.Text = "Write";
+                    childfm_epc.BtWrite.Text = "Write";
                 }
                 if (DemoPublic.EPCThread != null)
                 {
@@ -512,12 +512,12 @@ namespace RFID
                 {
                     PublicFunction.ReadUID();
                 }
-                if ((chlidfm_productinfo == null) || (chlidfm_productinfo.IsDisposed))
+                if ((childfm_productinfo == null) || (childfm_productinfo.IsDisposed))
                 {
-                    chlidfm_productinfo = new FmProductInfo();
+                    childfm_productinfo = new FmProductInfo();
                 }
-                chlidfm_productinfo.Show();
-                chlidfm_productinfo.Focus();
+                childfm_productinfo.Show();
+                childfm_productinfo.Focus();
                 DemoPublic.ShowInfo(this, "Read RLM Info Success！");
             }
             else
@@ -587,7 +587,7 @@ namespace RFID
                 // those columns changes what is copied here. MultiSelect is false, so at most one
                 // index is selected.
                 DemoPublic.sTag = LvControl.Items[LvControl.SelectedIndices[0]].SubItems[1].Text;
-                clidfm_epc.TbTag.Text = DemoPublic.sTag;
+                childfm_epc.TbTag.Text = DemoPublic.sTag;
             }
         }
         private void timer1_Tick(object sender, EventArgs e)

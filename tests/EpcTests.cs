@@ -16,7 +16,7 @@ public class EpcTests
     public EpcTests()
     {
         dm = Ui.Connect();
-        epc = Ui.Page<FmTabEPC>(dm, "TSM3", "clidfm_epc");
+        epc = Ui.Page<FmTabEPC>(dm, "TSM3", "childfm_epc");
     }
 
     string TagNum()
@@ -196,7 +196,7 @@ public class EpcTests
     public void WithoutSingleTagCommandsEraseLockAndKillNeedATag()
     {
         dm = Ui.Connect("RLM100");
-        epc = Ui.Page<FmTabEPC>(dm, "TSM3", "clidfm_epc");
+        epc = Ui.Page<FmTabEPC>(dm, "TSM3", "childfm_epc");
         Ui.Get<CheckBox>(epc, "CkNoUii").Checked = true;
         Ui.Set(epc, "TbLockData", "000802");
         Ui.Set(epc, "TbAccessPwd", "87654321");

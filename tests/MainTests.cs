@@ -15,15 +15,15 @@ public class MainTests
         Demo_main dm = Ui.Start();
         Assert.Equal(" Freq./Pow. Setting", Ui.Get<TextBox>(dm, "Menu_tx").Text);
         // The slider stands at the stored plan's start: 920.375 MHz is 80375 / 125 kHz above 840.
-        Assert.Equal(643, Ui.Get<FmTabPowerFre>(dm, "clidfm_powerfre").TrbBaseFre.Value);
-        Assert.True(Ui.Get<FmSetCom>(dm, "chlidfm_setcom").Visible);
+        Assert.Equal(643, Ui.Get<FmTabPowerFre>(dm, "childfm_powerfre").TrbBaseFre.Value);
+        Assert.True(Ui.Get<FmSetCom>(dm, "childfm_setcom").Visible);
     }
 
     [Fact]
     public void ConnectWithChosenSettingsReadsReaderThenDisconnects()
     {
         Demo_main dm = Ui.Connect("RLM200");
-        Assert.False(Ui.Get<FmSetCom>(dm, "chlidfm_setcom").Visible);
+        Assert.False(Ui.Get<FmSetCom>(dm, "childfm_setcom").Visible);
         Assert.Equal("/dev/ttyUSB0", dm.sLbCom.Text);
         Assert.Equal("115200", dm.sLbBaud.Text);
         Assert.Equal("RLM200", dm.sLbVersion.Text);
@@ -43,7 +43,7 @@ public class MainTests
     public void ConnectWithoutPortIsRefused()
     {
         Demo_main dm = Ui.Start();
-        FmSetCom setcom = Ui.Get<FmSetCom>(dm, "chlidfm_setcom");
+        FmSetCom setcom = Ui.Get<FmSetCom>(dm, "childfm_setcom");
         Ui.Get<ComboBox>(setcom, "CbCom").Text = "";
         Ui.Get<ComboBox>(setcom, "CbBaud").SelectedItem = "9600";
         setcom.ComboxVersion.SelectedItem = "RT407";
@@ -59,7 +59,7 @@ public class MainTests
     {
         Demo_main dm = Ui.Connect("RT407");
         Ui.Click(dm, "BtReadRLM");
-        FmProductInfo info = Ui.Get<FmProductInfo>(dm, "chlidfm_productinfo");
+        FmProductInfo info = Ui.Get<FmProductInfo>(dm, "childfm_productinfo");
         Assert.True(info.Visible);
         Assert.Equal("RT407", info.LbDevice.Text);
         Assert.Equal("1.7.0", info.LbVersion.Text);
@@ -70,7 +70,7 @@ public class MainTests
     public void SaveWritesTheListToARecordFile()
     {
         Demo_main dm = Ui.Connect();
-        FmTabEPC epc = Ui.Page<FmTabEPC>(dm, "TSM3", "clidfm_epc");
+        FmTabEPC epc = Ui.Page<FmTabEPC>(dm, "TSM3", "childfm_epc");
         Ui.Get<CheckBox>(epc, "CkInventorySingle").Checked = true;
         Ui.Click(epc, "BtInventory");
         Ui.Click(dm, "BtSaveRecord");
@@ -85,7 +85,7 @@ public class MainTests
     public void ReadAndWriteStartAgainAfterReconnect()
     {
         Demo_main dm = Ui.Connect();
-        FmTabEPC epc = Ui.Page<FmTabEPC>(dm, "TSM3", "clidfm_epc");
+        FmTabEPC epc = Ui.Page<FmTabEPC>(dm, "TSM3", "childfm_epc");
         Ui.Click(dm, "BtConnect");
         Ui.Click(dm, "BtConnect");
         epc.TbTag.Text = Tag1;

@@ -11,7 +11,7 @@ public class PowerFreTests
     public void SetPowerThenReadShowsIt()
     {
         Demo_main dm = Ui.Connect();
-        FmTabPowerFre pf = Ui.Page<FmTabPowerFre>(dm, "TSM2", "clidfm_powerfre");
+        FmTabPowerFre pf = Ui.Page<FmTabPowerFre>(dm, "TSM2", "childfm_powerfre");
         foreach (string dBm in new[] { "30", "26" })
         {
             pf.CbPower.SelectedItem = dBm;
@@ -27,7 +27,7 @@ public class PowerFreTests
     public void SetUserPlanThenPresetAndReadShowsReadersPlan()
     {
         Demo_main dm = Ui.Connect();
-        FmTabPowerFre pf = Ui.Page<FmTabPowerFre>(dm, "TSM2", "clidfm_powerfre");
+        FmTabPowerFre pf = Ui.Page<FmTabPowerFre>(dm, "TSM2", "childfm_powerfre");
         pf.CbFreMode.SelectedIndex = 4;
         // 50 kHz steps from 840 MHz: 1502 is 915.100 MHz; 10 channels of 4 x 50 kHz.
         pf.TrbBaseFre.Value = 1502;
@@ -42,8 +42,8 @@ public class PowerFreTests
         Assert.Equal("10", pf.TbChannNum.Text);
 
         // After a page switch, the plan read from the reader still follows the slider.
-        Ui.Page<FmTabEPC>(dm, "TSM3", "clidfm_epc");
-        Ui.Page<FmTabPowerFre>(dm, "TSM2", "clidfm_powerfre");
+        Ui.Page<FmTabEPC>(dm, "TSM3", "childfm_epc");
+        Ui.Page<FmTabPowerFre>(dm, "TSM2", "childfm_powerfre");
         pf.TrbBaseFre.Value = 1503;
         typeof(TrackBar).GetMethod("OnScroll", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(pf.TrbBaseFre, new object[] { EventArgs.Empty });
         Ui.Click(pf, "BtSetFre");

@@ -12,7 +12,7 @@ public class RegisterTests
     void Connect(string model = "RLM200")
     {
         dm = Ui.Connect(model);
-        reg = Ui.Page<FmTabRegister>(dm, "TSM5", "clidfm_register");
+        reg = Ui.Page<FmTabRegister>(dm, "TSM5", "childfm_register");
     }
 
     string Read(string address)

@@ -10,8 +10,8 @@ public class SelectTests
     {
         Demo_main dm = Ui.Connect();
         // The EPC page is visited before, so the inventory below runs on a page visited again.
-        Ui.Page<FmTabEPC>(dm, "TSM3", "clidfm_epc");
-        FmSelect sl = Ui.Page<FmSelect>(dm, "TSM4", "clidfm_select");
+        Ui.Page<FmTabEPC>(dm, "TSM3", "childfm_epc");
+        FmSelect sl = Ui.Page<FmSelect>(dm, "TSM4", "childfm_select");
         // Slot 2: TID bits 48 to 63 equal to FF01, which only the first tag has.
         Ui.Get<ComboBox>(sl, "CbIndex1").SelectedIndex = 1;
         Ui.Get<ComboBox>(sl, "CbBank").SelectedIndex = 2;
@@ -30,7 +30,7 @@ public class SelectTests
         Ui.Click(sl, "BtChooseSelect");
         try
         {
-            FmTabEPC epc = Ui.Page<FmTabEPC>(dm, "TSM3", "clidfm_epc");
+            FmTabEPC epc = Ui.Page<FmTabEPC>(dm, "TSM3", "childfm_epc");
             Ui.Click(epc, "BtInventory");
             Ui.WaitFor(() => Ui.Times(dm, MainTests.Tag1) >= 3);
             Ui.Click(epc, "BtInventory");
@@ -39,7 +39,7 @@ public class SelectTests
         }
         finally
         {
-            Ui.Page<FmSelect>(dm, "TSM4", "clidfm_select");
+            Ui.Page<FmSelect>(dm, "TSM4", "childfm_select");
             Ui.Set(sl, "TbSnum1", "0");
             Ui.Click(sl, "BtChooseSelect");
             Ui.Get<ComboBox>(sl, "CbIndex2").SelectedIndex = 1;

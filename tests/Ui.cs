@@ -59,7 +59,7 @@ static class Ui
     public static Demo_main Connect(string model = "RLM200")
     {
         Demo_main dm = Start();
-        FmSetCom setcom = Get<FmSetCom>(dm, "chlidfm_setcom");
+        FmSetCom setcom = Get<FmSetCom>(dm, "childfm_setcom");
         Get<ComboBox>(setcom, "CbCom").Text = "/dev/ttyUSB0";
         Get<ComboBox>(setcom, "CbBaud").SelectedItem = "115200";
         setcom.ComboxVersion.SelectedItem = model;
