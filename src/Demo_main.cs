@@ -42,7 +42,7 @@ namespace RFID
             LvControl.Visible = true;            
             // These are defaults until the reader is queried on connect. The frequency is split
             // into integer and fractional parts as described for sLbFre.
-            DemoPublic.Star_Path = Application.StartupPath;
+            DemoPublic.Start_Path = Application.StartupPath;
             DemoPublic.sPort = null;
             DemoPublic.Baud = 0;
             DemoPublic.flag = 0;

@@ -386,29 +386,29 @@ namespace RFID
                         this.PB.Value = 0;
                         byte[] pdwModel = new byte[4];
                         bool flag = false;
-                        if (PublicFunction.StarUpdate(pdwModel))
+                        if (PublicFunction.StartUpdate(pdwModel))
                         {
                             this.PB.Value = 50;
                             if (PublicFunction.SendRN(pdwModel))
                             {
                                 this.PB.Value = 200;
                                 byte[] buffer4 = new byte[4];
-                                // The file size goes to StarTrans as four bytes, high byte first.
+                                // The file size goes to StartTrans as four bytes, high byte first.
                                 // For example, 70000 (0x00011170) becomes 00 01 11 70.
                                 buffer4[0] = (byte)(((int)num2) >> 0x18);
                                 buffer4[1] = (byte)(((int)num2) >> 0x10);
                                 buffer4[2] = (byte)(((int)num2) >> 8);
                                 buffer4[3] = (byte)((int)num2);
                                 Thread.Sleep(50);
-                                if (PublicFunction.StarTrans(buffer4))
+                                if (PublicFunction.StartTrans(buffer4))
                                 {
                                     flag = true;
                                 }
                                 if (flag)
                                 {
                                     // The first 0x1FF steps of the bar cover the handshake, so the
-                                    // bar sits at 50 after StarUpdate, at 200 after SendRN and at
-                                    // 0x1FF once StarTrans succeeds.
+                                    // bar sits at 50 after StartUpdate, at 200 after SendRN and at
+                                    // 0x1FF once StartTrans succeeds.
                                     this.PB.Value = 0x1ff;
                                     FileStream input = new FileStream(this.TbBin.Text, FileMode.Open);
                                     BinaryReader reader = new BinaryReader(input);
@@ -466,7 +466,7 @@ namespace RFID
                     this.PB.Value = 0;
                     byte[] buffer5 = new byte[4];
                     bool flag2 = false;
-                    if (PublicFunction.StarUpdate(buffer5))
+                    if (PublicFunction.StartUpdate(buffer5))
                     {
                         this.PB.Value = 50;
                         if (PublicFunction.SendRN(buffer5))
@@ -478,7 +478,7 @@ namespace RFID
                             buffer7[2] = (byte)(((int)num2) >> 8);
                             buffer7[3] = (byte)((int)num2);
                             Thread.Sleep(50);
-                            if (PublicFunction.StarTrans(buffer7))
+                            if (PublicFunction.StartTrans(buffer7))
                             {
                                 flag2 = true;
                             }

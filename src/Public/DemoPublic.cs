@@ -14,7 +14,7 @@ namespace RFID.Public
     public static class DemoPublic
     {
         #region 通讯设置
-        public static string Star_Path;
+        public static string Start_Path;
         public static string sPort;
         public static int Baud;
         public static string Rlm_version;

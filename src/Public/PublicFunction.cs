@@ -485,7 +485,7 @@ namespace RFID.Public
         /// <summary>
         /// Opens the port in update mode; the reader's challenge comes back in pRN.
         /// </summary>
-        public static bool StarUpdate(byte[] pRN)
+        public static bool StartUpdate(byte[] pRN)
         {
             return UhfUpdateInit(ref hCom, sPort, Baud, pRN, flag);
         }
@@ -495,7 +495,7 @@ namespace RFID.Public
             return UhfUpdateSendRN(hCom, pRN, flag);
         }
 
-        public static bool StarTrans(byte[] pSize)
+        public static bool StartTrans(byte[] pSize)
         {
             return UhfUpdateSendSize(hCom, pSize, flag);
         }
