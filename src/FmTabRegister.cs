@@ -26,7 +26,7 @@ namespace RFID
         private TextBox TbData;
         private Label label14;
         private Button BtSet2;
-        private Button TbRead2;
+        private Button BtRead2;
         private Button BtSave;
         private Label label15;
         private TextBox TbTxt;
@@ -35,7 +35,7 @@ namespace RFID
         private Button BtUpdate;
         private ProgressBar PB;
         private Label label5;
-        private Button BtFine;
+        private Button BtFindBin;
         private TextBox TbBin;
         private Label label4;
         private Label label3;
@@ -49,7 +49,7 @@ namespace RFID
         private Button BtFind;
         private OpenFileDialog OFD1;
         private OpenFileDialog OFD2;
-        private Button TbRead1;
+        private Button BtRead1;
 
         public FmTabRegister()
         {
@@ -58,7 +58,7 @@ namespace RFID
 
         private void BtBeep_Click(object sender, EventArgs e)
         {
-            bool flag;
+            bool on;
             if (!DemoPublic.Enable_flg)
             {
                 MessageBox.Show("Please Connect first");
@@ -75,13 +75,13 @@ namespace RFID
                 // every other item sends false.
                 if (this.CbBeep.SelectedIndex == 0)
                 {
-                    flag = true;
+                    on = true;
                 }
                 else
                 {
-                    flag = false;
+                    on = false;
                 }
-                if (PublicFunction.SetBeep(flag))
+                if (PublicFunction.SetBeep(on))
                 {
                     DemoPublic.ShowInfo(DemoPublic.PublicDM, "Buzzer setting success！");
                 }
@@ -104,7 +104,7 @@ namespace RFID
             }
         }
 
-        private void BtFine_Click(object sender, EventArgs e)
+        private void BtFindBin_Click(object sender, EventArgs e)
         {
             if (this.OFD1.ShowDialog() == DialogResult.OK)
             {
@@ -188,17 +188,17 @@ namespace RFID
                 }
                 else
                 {
-                    string[] separator = new string[0x101];
+                    string[] fields;
                     byte[] data = new byte[0x100];
                     // Line breaks are removed so that the dump's rows join into one string.
                     // Splitting on the NUL character then yields one field per byte.
-                    string str = File.ReadAllText(this.TbTxt.Text, Encoding.ASCII).Replace("\r", "").Replace("\n", "").Trim();
+                    string text = File.ReadAllText(this.TbTxt.Text, Encoding.ASCII).Replace("\r", "").Replace("\n", "").Trim();
                     // The file holds one NUL-separated field per register from 0x000, as the dump
                     // writes it. Fields 0x100 to 0x1FF go to registers 0x100 to 0x1FF.
-                    separator = str.Split(new char[1]);
+                    fields = text.Split('\0');
                     for (int i = 0; i < 0x100; i++)
                     {
-                        data[i] = DemoPublic.StringToSingleHexByte(separator[0x100 + i]);
+                        data[i] = DemoPublic.StringToSingleHexByte(fields[0x100 + i]);
                     }
                     if (PublicFunction.WriteReg(0x100, 0x100, data))
                     {
@@ -330,11 +330,11 @@ namespace RFID
                     return;
                 }
                 byte[] dReg = new byte[2];
-                int num2 = Convert.ToUInt16(this.TbTimer.Text, 10);
+                int timer = Convert.ToUInt16(this.TbTimer.Text, 10);
                 // The timer goes out as two bytes, high byte first. For example, 600 (0x0258)
                 // becomes 0x02, 0x58.
-                dReg[0] = (byte)(num2 >> 8);
-                dReg[1] = (byte)num2;
+                dReg[0] = (byte)(timer >> 8);
+                dReg[1] = (byte)timer;
                 if (PublicFunction.SetTimer(dReg))
                 {
                     DemoPublic.ShowInfo(DemoPublic.PublicDM, "Set Timer success！");
@@ -363,48 +363,40 @@ namespace RFID
                 }
                 else
                 {
-                    int num = 0;
-                    long num2 = 0L;
-                    FileInfo info = new FileInfo(this.TbBin.Text);
-                    num2 = info.Length;
-                    byte[] buffer2;
+                    int index = 0;
+                    long size = new FileInfo(this.TbBin.Text).Length;
                     // Readers that report "RLM100" take 128-byte packages, and all others take
                     // 1024-byte ones. Apart from that, the two branches run the same steps.
                     if (DemoPublic.Rlm_version != "RLM100")
                     {
-                        byte[] buffer = new byte[0x400];
+                        byte[] package = new byte[0x400];
                         // The file is split into whole packages plus a remainder. For example,
                         // 3000 bytes gives 2 full packages of 1024 bytes and a remainder of 952.
                         // When the size is an exact multiple, the remainder is 0 and the final
                         // package still goes out with length 0.
-                        long num3 = num2 / 0x400L;
-                        long num4 = num2 % 0x400L;
+                        long packages = size / 0x400L;
+                        long rest = size % 0x400L;
                         // The bar's maximum is the file size plus 0x200. The steps fill it
                         // exactly: 0x1FF before any data, then 1 per file byte, then 1 after the
                         // last package. For a 3000-byte file that is 511 + 3000 + 1 = 3512.
-                        this.PB.Maximum = ((int)num2) + 0x200;
+                        this.PB.Maximum = (int)size + 0x200;
                         this.PB.Value = 0;
-                        byte[] pdwModel = new byte[4];
-                        bool flag = false;
-                        if (PublicFunction.StartUpdate(pdwModel))
+                        byte[] rn = new byte[4];
+                        if (PublicFunction.StartUpdate(rn))
                         {
                             this.PB.Value = 50;
-                            if (PublicFunction.SendRN(pdwModel))
+                            if (PublicFunction.SendRN(rn))
                             {
                                 this.PB.Value = 200;
-                                byte[] buffer4 = new byte[4];
+                                byte[] sizeBytes = new byte[4];
                                 // The file size goes to StartTrans as four bytes, high byte first.
                                 // For example, 70000 (0x00011170) becomes 00 01 11 70.
-                                buffer4[0] = (byte)(((int)num2) >> 0x18);
-                                buffer4[1] = (byte)(((int)num2) >> 0x10);
-                                buffer4[2] = (byte)(((int)num2) >> 8);
-                                buffer4[3] = (byte)((int)num2);
+                                sizeBytes[0] = (byte)(size >> 24);
+                                sizeBytes[1] = (byte)(size >> 16);
+                                sizeBytes[2] = (byte)(size >> 8);
+                                sizeBytes[3] = (byte)size;
                                 Thread.Sleep(50);
-                                if (PublicFunction.StartTrans(buffer4))
-                                {
-                                    flag = true;
-                                }
-                                if (flag)
+                                if (PublicFunction.StartTrans(sizeBytes))
                                 {
                                     // The first 0x1FF steps of the bar cover the handshake, so the
                                     // bar sits at 50 after StartUpdate, at 200 after SendRN and at
@@ -412,39 +404,36 @@ namespace RFID
                                     this.PB.Value = 0x1ff;
                                     FileStream input = new FileStream(this.TbBin.Text, FileMode.Open);
                                     BinaryReader reader = new BinaryReader(input);
-                                    for (num = 0; num < num3; num++)
+                                    for (index = 0; index < packages; index++)
                                     {
-                                        reader.Read(buffer, 0, 0x400);
-                                        ProgressBar bar = this.PB;
-                                        bar.Value += 0x400;
+                                        reader.Read(package, 0, 0x400);
+                                        this.PB.Value += 0x400;
                                         this.PB.Refresh();
                                         // The package index is cast to byte, so it counts modulo
                                         // 256. The second argument is 0 for full packages and 1
                                         // for the final one.
-                                        if (!PublicFunction.TranPackage((byte)num, 0, 0x400, buffer))
+                                        if (!PublicFunction.TranPackage((byte)index, 0, 0x400, package))
                                         {
                                             reader.Close();
                                             input.Close();
                                             return;
                                         }
                                     }
-                                    for (int i = 0; i < num4; i++)
+                                    for (int i = 0; i < rest; i++)
                                     {
-                                        buffer[i] = reader.ReadByte();
-                                        ProgressBar bar2 = this.PB;
-                                        bar2.Value++;
+                                        package[i] = reader.ReadByte();
+                                        this.PB.Value++;
                                     }
-                                    // After the loop, num equals the number of full packages, so
+                                    // After the loop, index equals the number of full packages, so
                                     // the final package takes the next index.
-                                    if (!PublicFunction.TranPackage((byte)num, 1, (int)num4, buffer))
+                                    if (!PublicFunction.TranPackage((byte)index, 1, (int)rest, package))
                                     {
                                         reader.Close();
                                         input.Close();
                                     }
                                     else
                                     {
-                                        ProgressBar bar3 = this.PB;
-                                        bar3.Value++;
+                                        this.PB.Value++;
                                         // The success message is shown only after EndUpdate
                                         // confirms.
                                         if (PublicFunction.EndUpdate())
@@ -459,68 +448,60 @@ namespace RFID
                         }
                         return;
                     }
-                    buffer2 = new byte[0x80];
-                    long num6 = num2 / 0x80L;
-                    long num7 = num2 % 0x80L;
-                    this.PB.Maximum = ((int)num2) + 0x200;
+                    byte[] package2 = new byte[0x80];
+                    long packages2 = size / 0x80L;
+                    long rest2 = size % 0x80L;
+                    this.PB.Maximum = (int)size + 0x200;
                     this.PB.Value = 0;
-                    byte[] buffer5 = new byte[4];
-                    bool flag2 = false;
-                    if (PublicFunction.StartUpdate(buffer5))
+                    byte[] rn2 = new byte[4];
+                    if (PublicFunction.StartUpdate(rn2))
                     {
                         this.PB.Value = 50;
-                        if (PublicFunction.SendRN(buffer5))
+                        if (PublicFunction.SendRN(rn2))
                         {
                             this.PB.Value = 200;
-                            byte[] buffer7 = new byte[4];
-                            buffer7[0] = (byte)(((int)num2) >> 0x18);
-                            buffer7[1] = (byte)(((int)num2) >> 0x10);
-                            buffer7[2] = (byte)(((int)num2) >> 8);
-                            buffer7[3] = (byte)((int)num2);
+                            byte[] sizeBytes2 = new byte[4];
+                            sizeBytes2[0] = (byte)(size >> 24);
+                            sizeBytes2[1] = (byte)(size >> 16);
+                            sizeBytes2[2] = (byte)(size >> 8);
+                            sizeBytes2[3] = (byte)size;
                             Thread.Sleep(50);
-                            if (PublicFunction.StartTrans(buffer7))
-                            {
-                                flag2 = true;
-                            }
-                            if (flag2)
+                            if (PublicFunction.StartTrans(sizeBytes2))
                             {
                                 this.PB.Value = 0x1ff;
-                                FileStream stream3 = new FileStream(this.TbBin.Text, FileMode.Open);
-                                BinaryReader reader2 = new BinaryReader(stream3);
-                                for (num = 0; num < num6; num++)
+                                FileStream input2 = new FileStream(this.TbBin.Text, FileMode.Open);
+                                BinaryReader reader2 = new BinaryReader(input2);
+                                for (index = 0; index < packages2; index++)
                                 {
-                                    reader2.Read(buffer2, 0, 0x80);
-                                    ProgressBar bar4 = this.PB;
-                                    bar4.Value += 0x80;
+                                    reader2.Read(package2, 0, 0x80);
+                                    this.PB.Value += 0x80;
                                     this.PB.Refresh();
-                                    if (!PublicFunction.TranPackage((byte)num, 0, 0x80, buffer2))
+                                    if (!PublicFunction.TranPackage((byte)index, 0, 0x80, package2))
                                     {
                                         reader2.Close();
-                                        stream3.Close();
+                                        input2.Close();
                                         return;
                                     }
                                 }
-                                for (int j = 0; j < num7; j++)
+                                for (int j = 0; j < rest2; j++)
                                 {
-                                    buffer2[j] = reader2.ReadByte();
-                                    ProgressBar bar5 = this.PB;
-                                    bar5.Value++;
+                                    package2[j] = reader2.ReadByte();
+                                    this.PB.Value++;
                                 }
-                                if (!PublicFunction.TranPackage((byte)num, 1, (int)num7, buffer2))
+                                if (!PublicFunction.TranPackage((byte)index, 1, (int)rest2, package2))
                                 {
                                     reader2.Close();
-                                    stream3.Close();
+                                    input2.Close();
                                 }
                                 else
                                 {
-                                    ProgressBar bar6 = this.PB;
-                                    bar6.Value++;
+                                    this.PB.Value++;
                                     if (PublicFunction.EndUpdate())
                                     {
                                         MessageBox.Show("Upgrade");
                                     }
                                     reader2.Close();
-                                    stream3.Close();
+                                    input2.Close();
                                 }
                             }
                         }
@@ -560,7 +541,7 @@ namespace RFID
             this.TbData = new TextBox();
             this.label14 = new Label();
             this.BtSet2 = new Button();
-            this.TbRead2 = new Button();
+            this.BtRead2 = new Button();
             this.BtSave = new Button();
             this.label15 = new Label();
             this.TbTxt = new TextBox();
@@ -569,7 +550,7 @@ namespace RFID
             this.BtUpdate = new Button();
             this.PB = new ProgressBar();
             this.label5 = new Label();
-            this.BtFine = new Button();
+            this.BtFindBin = new Button();
             this.TbBin = new TextBox();
             this.label4 = new Label();
             this.label3 = new Label();
@@ -583,7 +564,7 @@ namespace RFID
             this.BtFind = new Button();
             this.OFD1 = new OpenFileDialog();
             this.OFD2 = new OpenFileDialog();
-            this.TbRead1 = new Button();
+            this.BtRead1 = new Button();
             Button button = new Button();
             base.SuspendLayout();
             button.BackColor = SystemColors.Control;
@@ -655,16 +636,16 @@ namespace RFID
             this.BtSet2.Text = "Set";
             this.BtSet2.UseVisualStyleBackColor = true;
             this.BtSet2.Click += new EventHandler(this.BtSet2_Click);
-            this.TbRead2.BackColor = SystemColors.Control;
-            this.TbRead2.ForeColor = SystemColors.WindowText;
-            this.TbRead2.Location = new Point(0xed, 0x35);
-            this.TbRead2.Name = "TbRead2";
-            this.TbRead2.Size = new Size(0x25, 0x17);
-            this.TbRead2.TabIndex = 0x23;
-            this.TbRead2.Text = "Read";
-            this.TbRead2.UseCompatibleTextRendering = true;
-            this.TbRead2.UseVisualStyleBackColor = true;
-            this.TbRead2.Click += new EventHandler(this.TbRead2_Click);
+            this.BtRead2.BackColor = SystemColors.Control;
+            this.BtRead2.ForeColor = SystemColors.WindowText;
+            this.BtRead2.Location = new Point(0xed, 0x35);
+            this.BtRead2.Name = "BtRead2";
+            this.BtRead2.Size = new Size(0x25, 0x17);
+            this.BtRead2.TabIndex = 0x23;
+            this.BtRead2.Text = "Read";
+            this.BtRead2.UseCompatibleTextRendering = true;
+            this.BtRead2.UseVisualStyleBackColor = true;
+            this.BtRead2.Click += new EventHandler(this.BtRead2_Click);
             this.BtSave.BackColor = SystemColors.Control;
             this.BtSave.ForeColor = SystemColors.WindowText;
             this.BtSave.Location = new Point(0x19, 0x90);
@@ -721,14 +702,14 @@ namespace RFID
             this.label5.Size = new Size(0x3b, 12);
             this.label5.TabIndex = 0x81;
             this.label5.Text = "Progress:";
-            this.BtFine.ForeColor = SystemColors.WindowText;
-            this.BtFine.Location = new Point(0xed, 0x164);
-            this.BtFine.Name = "BtFine";
-            this.BtFine.Size = new Size(0x3b, 0x17);
-            this.BtFine.TabIndex = 0x7a;
-            this.BtFine.Text = "...";
-            this.BtFine.UseVisualStyleBackColor = true;
-            this.BtFine.Click += new EventHandler(this.BtFine_Click);
+            this.BtFindBin.ForeColor = SystemColors.WindowText;
+            this.BtFindBin.Location = new Point(0xed, 0x164);
+            this.BtFindBin.Name = "BtFindBin";
+            this.BtFindBin.Size = new Size(0x3b, 0x17);
+            this.BtFindBin.TabIndex = 0x7a;
+            this.BtFindBin.Text = "...";
+            this.BtFindBin.UseVisualStyleBackColor = true;
+            this.BtFindBin.Click += new EventHandler(this.BtFindBin_Click);
             this.TbBin.Location = new Point(0x44, 0x166);
             this.TbBin.Name = "TbBin";
             this.TbBin.Size = new Size(0xa1, 0x15);
@@ -814,26 +795,26 @@ namespace RFID
             this.OFD2.DefaultExt = "txt";
             this.OFD2.FileName = ".txt";
             this.OFD2.Filter = "txt文件 (*.txt)|*.txt";
-            this.TbRead1.ForeColor = SystemColors.WindowText;
-            this.TbRead1.Location = new Point(0x19, 0x57);
-            this.TbRead1.Name = "TbRead1";
-            this.TbRead1.Size = new Size(0x25, 0x17);
-            this.TbRead1.TabIndex = 0x85;
-            this.TbRead1.Text = "Read";
-            this.TbRead1.UseVisualStyleBackColor = true;
-            this.TbRead1.Click += new EventHandler(this.TbRead1_Click);
+            this.BtRead1.ForeColor = SystemColors.WindowText;
+            this.BtRead1.Location = new Point(0x19, 0x57);
+            this.BtRead1.Name = "BtRead1";
+            this.BtRead1.Size = new Size(0x25, 0x17);
+            this.BtRead1.TabIndex = 0x85;
+            this.BtRead1.Text = "Read";
+            this.BtRead1.UseVisualStyleBackColor = true;
+            this.BtRead1.Click += new EventHandler(this.BtRead1_Click);
             base.AutoScaleDimensions = new SizeF(6f, 12f);
             base.AutoScaleMode = AutoScaleMode.Font;
             this.BackColor = SystemColors.Control;
             base.ClientSize = new Size(0x145, 0x1cd);
             base.ControlBox = false;
-            base.Controls.Add(this.TbRead1);
+            base.Controls.Add(this.BtRead1);
             base.Controls.Add(this.BtFind);
             base.Controls.Add(this.BtSleep);
             base.Controls.Add(this.BtUpdate);
             base.Controls.Add(this.PB);
             base.Controls.Add(this.label5);
-            base.Controls.Add(this.BtFine);
+            base.Controls.Add(this.BtFindBin);
             base.Controls.Add(this.TbBin);
             base.Controls.Add(this.label4);
             base.Controls.Add(this.label3);
@@ -850,7 +831,7 @@ namespace RFID
             base.Controls.Add(button);
             base.Controls.Add(this.BtSave);
             base.Controls.Add(this.BtSet2);
-            base.Controls.Add(this.TbRead2);
+            base.Controls.Add(this.BtRead2);
             base.Controls.Add(this.TbData);
             base.Controls.Add(this.label14);
             base.Controls.Add(this.TbLen);
@@ -868,7 +849,7 @@ namespace RFID
             base.PerformLayout();
         }
 
-        private void TbRead1_Click(object sender, EventArgs e)
+        private void BtRead1_Click(object sender, EventArgs e)
         {
             if (!DemoPublic.Enable_flg)
             {
@@ -879,7 +860,7 @@ namespace RFID
                 // The "HH" in the file name is a 24-hour clock.
                 string path = Application.StartupPath.Trim() + @"\Register-" + DateTime.Now.ToString("yyyy-MM-dd-HH-mm-ss") + ".txt";
                 StreamWriter writer;
-                string str2 = "";
+                string line = "";
                 // Both branches start the file empty. A file that already exists is overwritten.
                 if (File.Exists(path))
                 {
@@ -896,14 +877,14 @@ namespace RFID
                     {
                         for (int j = 0; j < 0x10; j++)
                         {
-                            string str3 = DemoPublic.HexSingleByteToString(DemoPublic.Register[(i * 0x10) + j]).ToString();
+                            string hex = DemoPublic.HexSingleByteToString(DemoPublic.Register[(i * 0x10) + j]);
                             // Each byte is followed by a NUL character, with 16 bytes per line and
                             // 32 lines, covering registers 0x000 to 0x1FF. This is the format
                             // BtSet1_Click reads back.
-                            str2 = str2 + str3 + '\0';
+                            line = line + hex + '\0';
                         }
-                        writer.WriteLine(str2);
-                        str2 = "";
+                        writer.WriteLine(line);
+                        line = "";
                     }
                 }
                 else
@@ -920,7 +901,7 @@ namespace RFID
             }
         }
 
-        private void TbRead2_Click(object sender, EventArgs e)
+        private void BtRead2_Click(object sender, EventArgs e)
         {
             if (!DemoPublic.Enable_flg)
             {
@@ -954,7 +935,7 @@ namespace RFID
                 }
                 else if (PublicFunction.ReadReg(regAddr, 1))
                 {
-                    // Register is indexed by register address. The dump in TbRead1_Click reads it
+                    // Register is indexed by register address. The dump in BtRead1_Click reads it
                     // the same way.
                     this.TbData.Text = DemoPublic.HexSingleByteToString(DemoPublic.Register[regAddr]);
                     DemoPublic.ShowInfo(DemoPublic.PublicDM, "Read register success");

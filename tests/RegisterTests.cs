@@ -19,7 +19,7 @@ public class RegisterTests
     {
         Ui.Set(reg, "TbAdd", address);
         Ui.Set(reg, "TbData", "");
-        Ui.Click(reg, "TbRead2");
+        Ui.Click(reg, "BtRead2");
         return Ui.Get<TextBox>(reg, "TbData").Text;
     }
 
@@ -38,7 +38,7 @@ public class RegisterTests
         Assert.Equal("5A", Read("1A5"));
         Ui.Click(reg, "BtSave");
         Write("1A5", "11");
-        Ui.Get<Button>(reg, "TbRead2").Parent.Controls.OfType<Button>().Single(b => b.Text == "Restore Default").PerformClick();
+        Ui.Get<Button>(reg, "BtRead2").Parent.Controls.OfType<Button>().Single(b => b.Text == "Restore Default").PerformClick();
         Assert.Equal("00", Read("1A5"));
         // The saved set comes back at the next connect.
         Connect();
@@ -55,7 +55,7 @@ public class RegisterTests
         Write("0A5", "77");
         Write("1A5", "66");
         Write("1FF", "A5");
-        Ui.Click(reg, "TbRead1");
+        Ui.Click(reg, "BtRead1");
         string dump = Directory.GetFiles(Application.StartupPath, "Register-*.txt").OrderBy(File.GetLastWriteTime).Last();
         string[] lines = File.ReadAllLines(dump);
         Assert.Equal(32, lines.Length);
