@@ -812,9 +812,7 @@ namespace RFID
             DemoPublic.bBank = (byte)CbBank.SelectedIndex;
 
             #region
-            // One byte per two hex characters of the TID. The TID is copied into pUii even when no
-            // tag is specified.
-            byte pLen = (byte)(DemoPublic.sTag.Length / 2);
+            // The TID is copied into pUii even when no tag is specified.
             PublicFunction.CStringToChar(TbTag.Text, pUii);
             if (DemoPublic.AccessFlg == true)
             {
@@ -824,13 +822,12 @@ namespace RFID
 
             #region
             // Up to 127 the address is the single byte Addr[0]. Above that, Addr[0] carries the
-            // high part with bit 7 set, Addr[1] the low 7 bits, and pLen counts the extra byte.
+            // high part with bit 7 set, Addr[1] the low 7 bits.
             int step = Convert.ToUInt16(TbAddress.Text);
             if (step > 127)
             {
                 Addr[0] = (byte)((step >> 7) | 0x80);
                 Addr[1] = (byte)(step & 0x7f);
-                pLen++;
             }
             else
             {
@@ -866,27 +863,6 @@ namespace RFID
 
             if (!DemoPublic.NoUiiFlag)
             {
-                string TidShow;
-                // Bit 0 of DemoPublic.flag decides between 11 and 9 extra bytes in pLen. TidShow
-                // spaces the bytes, so "E200" becomes " E2 00".
-                if ((DemoPublic.flag & 1) == 1)
-                {
-                    pLen += 11;
-                    TidShow = "";
-                    for (int i = 0; i < (DemoPublic.sTag.Length / 2); i++)
-                    {
-                        TidShow += " " + DemoPublic.sTag.Substring(i * 2, 2);
-                    }
-                }
-                else
-                {
-                    pLen += 9;
-                    TidShow = "";
-                    for (int i = 0; i < (DemoPublic.sTag.Length / 2); i++)
-                    {
-                        TidShow += " " + DemoPublic.sTag.Substring(i * 2, 2);
-                    }
-                }
                 if ((PublicFunction.EraseData(pPwd, Bank[0], Addr, Len, pUii, Error)) == true)
                 {
                     // The length column shows bytes, so Len * 2. For example, 3 words shows "6".
@@ -1031,8 +1007,6 @@ namespace RFID
             bool access = CkAccess.Checked;
             CkAccess.Checked = true;
 
-            int row;
-
             #region
             byte[] pPwd = new byte[4];
             byte[] pUii = new byte[255];
@@ -1046,25 +1020,6 @@ namespace RFID
             if (!DemoPublic.NoUiiFlag)
             {
                 DemoPublic.sTag = TbTag.Text;
-                string TidShow;
-                if ((DemoPublic.flag & 1) == 1)
-                {
-                    byte PwdAddr = (byte)(DemoPublic.sTag.Length / 2);
-                    TidShow = "";
-                    for (row = 0; row < (DemoPublic.sTag.Length / 2); row++)
-                    {
-                        TidShow += " " + TbTag.Text.Substring(row * 2, 2);
-                    }
-                }
-                else
-                {
-                    byte PwdAddr = (byte)(DemoPublic.sTag.Length / 2);
-                    TidShow = "";
-                    for (row = 0; row < (DemoPublic.sTag.Length / 2); row++)
-                    {
-                        TidShow += " " + TbTag.Text.Substring(row * 2, 2);
-                    }
-                }
                 // As with erase, error 0xff adds no row, but the status line is written either
                 // way.
                 if ((PublicFunction.LockMem(pPwd, DemoPublic.LockCode, pUii, Error)) == true)
@@ -1194,7 +1149,6 @@ namespace RFID
 
             bool access = CkAccess.Checked;
             CkAccess.Checked = true;
-            int row;
 
             #region
             byte[] pPwd = new byte[4];
@@ -1209,25 +1163,6 @@ namespace RFID
             if (!DemoPublic.NoUiiFlag)
             {
                 DemoPublic.sTag = TbTag.Text;
-                string TidShow;
-                if ((DemoPublic.flag & 1) == 1)
-                {
-                    byte PwdAddr = (byte)(DemoPublic.sTag.Length / 2);
-                    TidShow = "";
-                    for (row = 0; row < (DemoPublic.sTag.Length / 2); row++)
-                    {
-                        TidShow += " " + TbTag.Text.Substring(row * 2, 2);
-                    }
-                }
-                else
-                {
-                    byte PwdAddr = (byte)(DemoPublic.sTag.Length / 2);
-                    TidShow = "";
-                    for (row = 0; row < (DemoPublic.sTag.Length / 2); row++)
-                    {
-                        TidShow += " " + TbTag.Text.Substring(row * 2, 2);
-                    }
-                }
                 if ((PublicFunction.KillTag(pPwd, pUii, Error)) == true)
                 {
                     DemoPublic.ShowLv(0, "Destroy", TbTag.Text, "1", "", "", "", "", "");
