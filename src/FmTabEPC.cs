@@ -1274,13 +1274,13 @@ namespace RFID
         private void BtWriteEPC_Click(object sender, EventArgs e)
         {
             byte[] pPwd = new byte[4];
-            byte[] sData = new byte[255];
+            byte[] pEPC = new byte[255];
             byte[] pUii = new byte[64];
             byte[] pUiiLen = new byte[1];
-            byte[] sWLen = new byte[1];
+            byte[] pWLen = new byte[1];
             byte[] Error = new byte[1];
-            byte[] pRegion = new byte[1];
-            byte[] pShowx = new byte[64];
+            byte[] pStatus = new byte[1];
+            byte[] pUiiBack = new byte[64];
 
             #region  条件判断
             if (!DemoPublic.Enable_flg)
@@ -1376,18 +1376,18 @@ namespace RFID
 
             #region  
             byte Len = Convert.ToByte(TbEPCLen.Text);
-            PublicFunction.CStringToChar(TbEPCData.Text, sData);
+            PublicFunction.CStringToChar(TbEPCData.Text, pEPC);
 
             if (DemoPublic.NoUiiFlag)
             {
                 // With no tag specified, the module returns the UII of the tag it wrote into pUii,
                 // with its length in pUiiLen.
-                if (PublicFunction.WriteEPCSingle(pPwd, Len, pUii, pUiiLen, Error, sData, sWLen, pRegion) == true)
+                if (PublicFunction.WriteEPCSingle(pPwd, Len, pUii, pUiiLen, Error, pEPC, pWLen, pStatus) == true)
                 {
                     string sUii = PublicFunction.CharToCString(pUii, pUiiLen[0]);
                     // Shows 2 * Len bytes, which is the whole EPC just written. For example, 6
                     // words shows 12 bytes.
-                    string ShowData = PublicFunction.CharToCString(sData, 2 * Len);
+                    string ShowData = PublicFunction.CharToCString(pEPC, 2 * Len);
                     DemoPublic.ShowLv(0, "Write", sUii, "1", "0x01", "0x10", Convert.ToString(2 * Len, 10), ShowData, "");
                 }
                 else
@@ -1398,9 +1398,9 @@ namespace RFID
             else
             {
                 string strShowData;
-                if (PublicFunction.WriteEPC(pPwd, Len, pUii, Error, sData, sWLen, pRegion, pShowx) == true)
+                if (PublicFunction.WriteEPC(pPwd, Len, pUii, Error, pEPC, pWLen, pStatus, pUiiBack) == true)
                 {
-                    strShowData = PublicFunction.CharToCString(sData, 2 * Len);
+                    strShowData = PublicFunction.CharToCString(pEPC, 2 * Len);
                     DemoPublic.ShowLv(0, "Write", DemoPublic.sTag, "1", "0x01", "0x10", Convert.ToString(2 * Len, 10), strShowData, "");
                 }
                 else
