@@ -164,13 +164,12 @@ namespace RFID
             {
                 // CbPower lists 10 to 30 dBm, so index + 10 is the dBm value sent.
                 byte Pw = (byte)(CbPower.SelectedIndex + 10);
-                DemoPublic.HexSingleByteToString((byte)(Pw | 0x80));
                 if (PublicFunction.SetPower(Pw) == true)
                 {
                     DemoPublic.ShowInfo(DemoPublic.PublicDM, "Set Output Power success");
                     // The cache is updated only after the reader accepts the value. The frequency
                     // presets choose their plan from it.
-                    DemoPublic.Power = (byte)Pw;
+                    DemoPublic.Power = Pw;
                     DemoPublic.PublicDM.sLbPower.Text = DemoPublic.Power.ToString() + "dBm";
                 }
                 else
@@ -208,9 +207,9 @@ namespace RFID
             }
             else
             {
-                bool b = false;
-                int c = CbFreMode.SelectedIndex;
-                if (c == 0)//China Standard Freguency 920M
+                bool ok = false;
+                int mode = CbFreMode.SelectedIndex;
+                if (mode == 0)//China Standard Freguency 920M
                 {
                     // Exact, case-sensitive string comparison. Any other version string uses the
                     // dedicated preset calls.
@@ -224,81 +223,81 @@ namespace RFID
                             // Arguments in order: mode 4 (user defined), base index 1 (125 kHz),
                             // start MHz, start kHz, channel count, spacing factor 2 (250 kHz), hop
                             // index 0. Sixteen channels starting at 920.625 end at 924.375.
-                            b = PublicFunction.SetFrequency(4, 1, 920, 625, 16, 2, 0); 
+                            ok = PublicFunction.SetFrequency(4, 1, 920, 625, 16, 2, 0); 
                         }
                         else
                         {
-                            b = PublicFunction.SetFrequency(4, 1, 920, 125, 20, 2, 0);
+                            ok = PublicFunction.SetFrequency(4, 1, 920, 125, 20, 2, 0);
                         }
                     }
                     else
                     {
-                        b = PublicFunction.SetFrequencyChineseStandard920();
+                        ok = PublicFunction.SetFrequencyChineseStandard920();
                     }
                 }
-                else if (c == 1)//China Standard Freguency 840M
+                else if (mode == 1)//China Standard Freguency 840M
                 {
                     if (DemoPublic.Rlm_version == "RLM100")
                     {
                         if (DemoPublic.Power > 20)
                         {
-                            b = PublicFunction.SetFrequency(4, 1, 840, 625, 16, 2, 0);
+                            ok = PublicFunction.SetFrequency(4, 1, 840, 625, 16, 2, 0);
                         }
                         else
                         {
-                            b = PublicFunction.SetFrequency(4, 1, 840, 125, 20, 2, 0);
+                            ok = PublicFunction.SetFrequency(4, 1, 840, 125, 20, 2, 0);
                         }
                     }
                     else
                     {
-                        b = PublicFunction.SetFrequencyChineseStandard840();
+                        ok = PublicFunction.SetFrequencyChineseStandard840();
                     }
                 }
-                else if (c == 2)//ETSI standard
+                else if (mode == 2)//ETSI standard
                 {
                     if (DemoPublic.Rlm_version == "RLM100")
                     {
                         if (DemoPublic.Power <= 20)
                         {
 
-                            b = PublicFunction.SetFrequency(4, 0, 865, 100, 15, 4, 0);//865.1MHz-867.9MHz  Channel space 200Khz
+                            ok = PublicFunction.SetFrequency(4, 0, 865, 100, 15, 4, 0);//865.1MHz-867.9MHz  Channel space 200Khz
                         }
                         else if (DemoPublic.Power <= 27)
                         {
-                            b = PublicFunction.SetFrequency(4, 0, 865, 700, 12, 4, 0);//865.7MHz-867.9MHz    Channel space 200Khz
+                            ok = PublicFunction.SetFrequency(4, 0, 865, 700, 12, 4, 0);//865.7MHz-867.9MHz    Channel space 200Khz
                         }
                         else
                         {
                             // Four channels with spacing factor 12 at 50 kHz (600 kHz): 865.7 + 3
                             // * 0.6 = 867.5 MHz.
-                            b = PublicFunction.SetFrequency(4, 0, 865, 700, 4, 12, 0);//865.7MHz-867.5MHz    Channel space 600Khz
+                            ok = PublicFunction.SetFrequency(4, 0, 865, 700, 4, 12, 0);//865.7MHz-867.5MHz    Channel space 600Khz
                         }
                     }
                     else
                     {
-                        b = PublicFunction.SetFrequencyETSI();
+                        ok = PublicFunction.SetFrequencyETSI();
                     }
                 }
-                else if (c == 3)
+                else if (mode == 3)
                 {
                     if (DemoPublic.Rlm_version == "RLM100")
                     {
                         // One channel at 915.000 MHz, so spacing factor 2 has no effect.
-                        b = PublicFunction.SetFrequency(4, 0, 915, 0, 1, 2, 0);//915MHz
+                        ok = PublicFunction.SetFrequency(4, 0, 915, 0, 1, 2, 0);//915MHz
                     }
                     else
                     {
-                        b = PublicFunction.SetFixedFrequency915();
+                        ok = PublicFunction.SetFixedFrequency915();
                     }
                 }
                 else//User defined
                 {
                     // Only CheckFreValue fills these fields, and only in user-defined mode.
                     // CbFreHop_SelectedIndexChanged also refreshes pfFreHop.
-                    b = PublicFunction.SetFrequency(pfFreMode, pfFreBase, pfFreI, pfFreD, pfFreChannel, pfFreSpc, pfFreHop);
+                    ok = PublicFunction.SetFrequency(pfFreMode, pfFreBase, pfFreI, pfFreD, pfFreChannel, pfFreSpc, pfFreHop);
 
                 }
-                if (b == true)
+                if (ok == true)
                 {
                     DemoPublic.ShowInfo(DemoPublic.PublicDM, "Set Frequency success");
                     // The status text comes from the text boxes. ChangeFreMode or CheckFreValue
@@ -756,8 +755,8 @@ namespace RFID
                 TbFreRang.Text = TbBaseFre.Text + "-" + TbEndFre.Text;
                 pfFreMode = (byte)CbFreMode.SelectedIndex;
                 pfFreBase = (byte)CbFreBase.SelectedIndex;
-                pfFreI = (int)Fre_I;
-                pfFreD = (int)Fre_D;
+                pfFreI = Fre_I;
+                pfFreD = Fre_D;
                 pfFreChannel = (byte)Convert.ToUInt16(TbChannNum.Text, 10);
                 // Stored 1-based, to match the spacing argument of SetFrequency.
                 pfFreSpc = (byte)(CbChannSpc.SelectedIndex+1);
