@@ -388,7 +388,6 @@ namespace RFID
                         // Only the low 7 bits are the power in dBm, and the top bit is dropped.
                         // Example: 0x9A (154) & 0x7F = 26, which shows as "26dBm".
                         sLbPower.Text = ((DemoPublic.Power & 0x7F)).ToString() + "dBm";
-                        string value = ((DemoPublic.Power & 0x7F)).ToString();
                         childfm_powerfre.CbPower.Text = ((DemoPublic.Power & 0x7F)).ToString();
                         DemoPublic.ShowInfo(this, "Read Output Power Success！");
                     }
@@ -530,28 +529,28 @@ namespace RFID
             // The name carries the time to the second. Both branches below start an empty file:
             // StreamWriter(path) overwrites an existing file, and CreateText creates or
             // overwrites.
-            string realiadir = Application.StartupPath.Trim() + "\\Record" + "-" + DateTime.Now.ToString("yyyy-MM-dd-HH-mm-ss") + ".txt";
+            string path = Application.StartupPath.Trim() + "\\Record" + "-" + DateTime.Now.ToString("yyyy-MM-dd-HH-mm-ss") + ".txt";
             StreamWriter file;
             string content = "";
-            if (System.IO.File.Exists(realiadir))
+            if (System.IO.File.Exists(path))
             {
-                file = new StreamWriter(realiadir);
+                file = new StreamWriter(path);
             }
             else
             {
-                file = System.IO.File.CreateText(realiadir);
+                file = System.IO.File.CreateText(path);
             }
             int x = 0, y = 0;
-            string content1 = "";
+            string cell = "";
             for (x = 0; x < LvControl.Items.Count; x++)
             {
                 for (y = 0; y < LvControl.Items[x].SubItems.Count; y++)
                 {
-                    content1 = LvControl.Items[x].SubItems[y].Text;
+                    cell = LvControl.Items[x].SubItems[y].Text;
                     // Each subitem is followed by a NUL character, including the last one on the
                     // row. A row of 8 subitems therefore ends up with 8 NULs before the line
                     // break.
-                    content = content + content1 + '\0';
+                    content = content + cell + '\0';
                 }
                 file.WriteLine(content);
                 content = "";
@@ -559,7 +558,7 @@ namespace RFID
             file.Flush();
             file.Close();
             // The file is closed before Notepad opens it.
-            System.Diagnostics.Process.Start("notepad.exe", realiadir);
+            System.Diagnostics.Process.Start("notepad.exe", path);
         }
         private void BtClearRecord_Click(object sender, EventArgs e)
         {
