@@ -75,54 +75,54 @@ namespace RFID
                 DemoPublic.LockCode[0] = (byte)(DemoPublic.LockCode[0] | 8);
                 // SelectedIndex must be 0 or 1 so the shift sets one bit. Load sets every box to
                 // 0, and DropDownList allows no free text.
-                DemoPublic.LockCode[1] = (byte)(DemoPublic.LockCode[1] | ((byte)(this.CBkill1.SelectedIndex << 1)));
+                DemoPublic.LockCode[1] = (byte)(DemoPublic.LockCode[1] | (this.CBkill1.SelectedIndex << 1));
             }
             if (this.CKkill2.Checked)
             {
                 DemoPublic.LockCode[0] = (byte)(DemoPublic.LockCode[0] | 4);
-                DemoPublic.LockCode[1] = (byte)(DemoPublic.LockCode[1] | ((byte)this.CBkill2.SelectedIndex));
+                DemoPublic.LockCode[1] = (byte)(DemoPublic.LockCode[1] | this.CBkill2.SelectedIndex);
             }
             if (this.CKaccess1.Checked)
             {
                 DemoPublic.LockCode[0] = (byte)(DemoPublic.LockCode[0] | 2);
-                DemoPublic.LockCode[2] = (byte)(DemoPublic.LockCode[2] | ((byte)(this.CBaccess1.SelectedIndex << 7)));
+                DemoPublic.LockCode[2] = (byte)(DemoPublic.LockCode[2] | (this.CBaccess1.SelectedIndex << 7));
             }
             if (this.CKaccess2.Checked)
             {
                 DemoPublic.LockCode[0] = (byte)(DemoPublic.LockCode[0] | 1);
-                DemoPublic.LockCode[2] = (byte)(DemoPublic.LockCode[2] | ((byte)(this.CBaccess2.SelectedIndex << 6)));
+                DemoPublic.LockCode[2] = (byte)(DemoPublic.LockCode[2] | (this.CBaccess2.SelectedIndex << 6));
             }
             // The mask bits now continue in LockCode[1] bits 7..2, and the actions fill
             // LockCode[2] bits 5..0.
             if (this.CKuii1.Checked)
             {
                 DemoPublic.LockCode[1] = (byte)(DemoPublic.LockCode[1] | 0x80);
-                DemoPublic.LockCode[2] = (byte)(DemoPublic.LockCode[2] | ((byte)(this.CBuii1.SelectedIndex << 5)));
+                DemoPublic.LockCode[2] = (byte)(DemoPublic.LockCode[2] | (this.CBuii1.SelectedIndex << 5));
             }
             if (this.CKuii2.Checked)
             {
                 DemoPublic.LockCode[1] = (byte)(DemoPublic.LockCode[1] | 0x40);
-                DemoPublic.LockCode[2] = (byte)(DemoPublic.LockCode[2] | ((byte)(this.CBuii2.SelectedIndex << 4)));
+                DemoPublic.LockCode[2] = (byte)(DemoPublic.LockCode[2] | (this.CBuii2.SelectedIndex << 4));
             }
             if (this.CKtid1.Checked)
             {
                 DemoPublic.LockCode[1] = (byte)(DemoPublic.LockCode[1] | 0x20);
-                DemoPublic.LockCode[2] = (byte)(DemoPublic.LockCode[2] | ((byte)(this.CBtid1.SelectedIndex << 3)));
+                DemoPublic.LockCode[2] = (byte)(DemoPublic.LockCode[2] | (this.CBtid1.SelectedIndex << 3));
             }
             if (this.CKtid2.Checked)
             {
                 DemoPublic.LockCode[1] = (byte)(DemoPublic.LockCode[1] | 0x10);
-                DemoPublic.LockCode[2] = (byte)(DemoPublic.LockCode[2] | ((byte)(this.CBtid2.SelectedIndex << 2)));
+                DemoPublic.LockCode[2] = (byte)(DemoPublic.LockCode[2] | (this.CBtid2.SelectedIndex << 2));
             }
             if (this.CKuser1.Checked)
             {
                 DemoPublic.LockCode[1] = (byte)(DemoPublic.LockCode[1] | 8);
-                DemoPublic.LockCode[2] = (byte)(DemoPublic.LockCode[2] | ((byte)(this.CBuser1.SelectedIndex << 1)));
+                DemoPublic.LockCode[2] = (byte)(DemoPublic.LockCode[2] | (this.CBuser1.SelectedIndex << 1));
             }
             if (this.CKuser2.Checked)
             {
                 DemoPublic.LockCode[1] = (byte)(DemoPublic.LockCode[1] | 4);
-                DemoPublic.LockCode[2] = (byte)(DemoPublic.LockCode[2] | ((byte)this.CBuser2.SelectedIndex));
+                DemoPublic.LockCode[2] = (byte)(DemoPublic.LockCode[2] | this.CBuser2.SelectedIndex);
             }
             // Setting DialogResult closes the form when it is shown modally.
             base.DialogResult = DialogResult.OK;
