@@ -80,7 +80,7 @@ namespace RFID
 
             // A one-element array is built because AddSelect takes an array of records.
             DemoPublic.SRECORD[] SRecordtemp = new DemoPublic.SRECORD[1];
-            int tempvalue;
+            int ptr;
             int i;
 
             //判断是否为空
@@ -198,19 +198,19 @@ namespace RFID
             // Ptr values above 127 take two bytes: the high bits with bit 7 set, then the low 7
             // bits. For example, 300 gives 0x82, 0x2C, while the default 16 gives one byte and
             // Ptr[1] stays 0.
-            tempvalue = Convert.ToUInt16(TbPtr.Text, 10);
+            ptr = Convert.ToUInt16(TbPtr.Text, 10);
             // Slen starts at 8, gains 1 for a two-byte Ptr and one per mask byte. For example, Ptr
             // 300 with mask "ABCD" gives 8 + 1 + 2 = 11.
             int Slencount = 8;//能操作起始字的数量
-            if (tempvalue > 127)
+            if (ptr > 127)
             {
-                SRecordtemp[0].Ptr[0] = (byte)((tempvalue >> 7) | 128);
-                SRecordtemp[0].Ptr[1] = (byte)((tempvalue & 127));
+                SRecordtemp[0].Ptr[0] = (byte)((ptr >> 7) | 128);
+                SRecordtemp[0].Ptr[1] = (byte)((ptr & 127));
                 Slencount++;
             }
             else
             {
-                SRecordtemp[0].Ptr[0] = (byte)(tempvalue);
+                SRecordtemp[0].Ptr[0] = (byte)(ptr);
             }
 
             // With Len 0 the mask is never parsed, so it stays 32 zero bytes and adds nothing to
