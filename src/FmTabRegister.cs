@@ -188,14 +188,13 @@ namespace RFID
                 }
                 else
                 {
-                    string[] fields;
                     byte[] data = new byte[0x100];
                     // Line breaks are removed so that the dump's rows join into one string.
                     // Splitting on the NUL character then yields one field per byte.
                     string text = File.ReadAllText(this.TbTxt.Text, Encoding.ASCII).Replace("\r", "").Replace("\n", "").Trim();
                     // The file holds one NUL-separated field per register from 0x000, as the dump
                     // writes it. Fields 0x100 to 0x1FF go to registers 0x100 to 0x1FF.
-                    fields = text.Split('\0');
+                    string[] fields = text.Split('\0');
                     for (int i = 0; i < 0x100; i++)
                     {
                         data[i] = DemoPublic.StringToSingleHexByte(fields[0x100 + i]);
